@@ -1,0 +1,11 @@
+namespace RenviNor.ManifestEditor
+{
+    public enum DataType
+    {
+        Assemblies,
+        Dependencies,
+        ExtensionPoints,
+        Extensions,
+        Services,
+    }
+}
