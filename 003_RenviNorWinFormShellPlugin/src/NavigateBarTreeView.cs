@@ -4,10 +4,10 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using RenviNor.OSGi;
-using RenviNor.OSGi.Utility;
 using RenviNor.WinFormShellPlugin.ExtensionModel;
 
 namespace RenviNor.WinFormShellPlugin {
+    using RenviNor.OSGi.Utility;
     /// <summary>
     /// Internal implementation class of TreeView control for shell navigate bar component.
     /// </summary>
