@@ -4,6 +4,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using RenviNor.BundleManagementService;
 using RenviNor.OSGi.Framework;
 
 namespace RenviNor.Launcher
@@ -16,6 +17,8 @@ namespace RenviNor.Launcher
         {
             Application.EnableVisualStyles();
             BundleRuntime runtime = new BundleRuntime(args.Length > 0 ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "plugins"));
+            // The maker's management bundle would register its service; the stand-in is registered here.
+            runtime.AddService<IBundleManagementService>(new LocalBundleManagementService(runtime));
             runtime.Start();
             Form mainForm = runtime.GetFirstOrDefaultService<Form>();
             if (mainForm != null)

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using RenviNor.BundleManagementService;
 using RenviNor.OSGi.Framework;
 using Xunit;
 
@@ -33,11 +35,37 @@ namespace RenviNor.Tests
             return path;
         }
 
+        /// <summary>Starts the bundles as the launcher does, with the management service registered.</summary>
         public static BundleRuntime Start(params string[] bundles)
         {
-            BundleRuntime runtime = new BundleRuntime(Create(bundles));
+            return Start(Create(bundles));
+        }
+
+        public static BundleRuntime Start(string path)
+        {
+            BundleRuntime runtime = new BundleRuntime(path);
+            runtime.AddService<IBundleManagementService>(new LocalBundleManagementService(runtime));
             runtime.Start();
             return runtime;
+        }
+
+        /// <summary>Runs an action and answers the text of each message box it shows, closing them.</summary>
+        public static List<string> MessageBoxes(Action action)
+        {
+            List<string> texts = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    box.Close();
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return texts;
         }
 
         public static IEnumerable<T> FindControls<T>(Control parent) where T : Control
