@@ -165,3 +165,33 @@ namespace RenviNor.iOpenWorks.BundleRepository
         }
     }
 }
+
+namespace RenviNor.iOpenWorks.BundleRepository
+{
+    /// <summary>
+    /// The repository's web pages. Their root is the setting RENVINOR_BUNDLE_REPOSITORY_URL (an environment
+    /// variable), by default a web server on this machine.
+    /// </summary>
+    public static class BundleRepositoryUrls
+    {
+        private static string Root
+        {
+            get { return (Environment.GetEnvironmentVariable("RENVINOR_BUNDLE_REPOSITORY_URL") ?? "http://localhost/BundleRepository/").TrimEnd('/') + "/"; }
+        }
+
+        public static string iOpenWorksHomeUrl
+        {
+            get { return Root; }
+        }
+
+        public static string iOpenWorksRegisterUrl
+        {
+            get { return Root + "Account/Register"; }
+        }
+
+        public static string iOpenWorksMyProjectsUrl
+        {
+            get { return Root + "Projects/Mine"; }
+        }
+    }
+}

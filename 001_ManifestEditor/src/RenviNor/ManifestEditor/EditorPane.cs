@@ -535,7 +535,7 @@ namespace RenviNor.ManifestEditor
                     case (int)VSConstants.VSStd97CmdID.Open:
                         {
                             int hr = VSConstants.S_OK;
-                            IVsRenviNorOpenDocument docService = (IVsRenviNorOpenDocument)this.GetVSService(typeof(SVsRenviNorOpenDocument));
+                            IVsUIShellOpenDocument docService = (IVsUIShellOpenDocument)this.GetVSService(typeof(SVsUIShellOpenDocument));
                             // When either service is missing, the command ends with S_OK and
                             // nothing opens.
                             if (docService == null)

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
 using System;
@@ -62,7 +63,7 @@ namespace RenviNor.ManifestEditor.Common
         public static DialogResult ShowMessageBox(string title, string text, string helpKeyword,MessageBoxButtons buttons, MessageBoxIcon icon)
         {
             // If no shell service is found, nothing is shown and DialogResult.None is returned.
-            var shell = Package.GetGlobalService(typeof(SVsRenviNor)) as IVsRenviNor;
+            var shell = Package.GetGlobalService(typeof(SVsUIShell)) as IVsUIShell;
 
             int pnResult = (int)DialogResult.None;
             if(shell != null) 
@@ -94,7 +95,7 @@ namespace RenviNor.ManifestEditor.Common
 
                 // Empty text is passed as null instead of an empty string.
                 shell.ShowMessageBox(0, ref empty, title, string.IsNullOrEmpty(text) ? null : text, helpKeyword,
-                                     0, buttons2, OLEMSGDEFBUTTON.OLEMSGDB_FIRST, icon2, 0, out pnResult);
+                                     0, buttons2, OLEMSGDEFBUTTON.OLEMSGDEFBUTTON_FIRST, icon2, 0, out pnResult);
             }
 
              return (DialogResult) pnResult;

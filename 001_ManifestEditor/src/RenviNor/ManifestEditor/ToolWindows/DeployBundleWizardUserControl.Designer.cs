@@ -1,5 +1,6 @@
 namespace RenviNor.ManifestEditor.ToolWindows
 {
+    using System;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
