@@ -68,6 +68,43 @@ namespace RenviNor.Tests
             return texts;
         }
 
+        /// <summary>Runs an action that shows a modal form of type T, and answers that form with the steps given, one at a time.</summary>
+        public static void Answer<T>(Action action, params Action<T>[] steps) where T : Form
+        {
+            Exception failure = null;
+            int step = 0;
+            T form = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                // Later steps keep to the form the first one found, even when it is hidden meanwhile.
+                form = form ?? Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null || form.IsDisposed || step == steps.Length)
+                    return;
+                try
+                {
+                    steps[step++](form);
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                    step = steps.Length;
+                    form.Dispose();
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            if (failure != null)
+                throw new Exception("The answer to " + typeof(T).Name + " failed.", failure);
+        }
+
+        /// <summary>A control of a form or control by its name.</summary>
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
         public static IEnumerable<T> FindControls<T>(Control parent) where T : Control
         {
             foreach (Control child in parent.Controls)

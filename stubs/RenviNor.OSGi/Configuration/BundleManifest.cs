@@ -101,7 +101,9 @@ namespace RenviNor.OSGi.Configuration.BundleManifest
             XmlWriterSettings settings = new XmlWriterSettings { Indent = true, Encoding = new System.Text.UTF8Encoding(false) };
             using (XmlWriter writer = XmlWriter.Create(stream, settings))
             {
-                Serializer.Serialize(writer, this);
+                XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
+                namespaces.Add(string.Empty, Namespace);
+                Serializer.Serialize(writer, this, namespaces);
             }
         }
     }
@@ -154,11 +156,17 @@ namespace RenviNor.OSGi.Configuration.BundleManifest
 
     public class DependencyData
     {
-        [XmlAttribute] public string BundleSymbolicName { get; set; }
+        public DependencyData()
+        {
+            this.BundleSymbolicName = string.Empty;
+            this.AssemblyName = string.Empty;
+        }
+
+        [XmlAttribute, DefaultValue("")] public string BundleSymbolicName { get; set; }
 
         [XmlIgnore] public VersionRange BundleVersion { get; set; }
 
-        [XmlAttribute] public string AssemblyName { get; set; }
+        [XmlAttribute, DefaultValue("")] public string AssemblyName { get; set; }
 
         [XmlIgnore] public VersionRange AssemblyVersion { get; set; }
 

@@ -36,6 +36,20 @@ namespace RenviNor.ManifestEditor
             return TokenColors[(int)type];
         }
 
+        /// <summary>
+        /// Finds text as RichTextBox.Find does, and selects the match: the find target goes on from the selection.
+        /// </summary>
+        public new int Find(string str, int start, int end, RichTextBoxFinds options)
+        {
+            int index = base.Find(str, start, end, options);
+            if (index >= 0)
+            {
+                this.Select(index, str.Length);
+            }
+
+            return index;
+        }
+
         protected override void OnTextChanged(EventArgs e)
         {
             if (this.colouring)

@@ -113,12 +113,12 @@ namespace RenviNor.ManifestEditor
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.label_Point = new Label { Location = new System.Drawing.Point(12, 18), AutoSize = true };
-            this.textBox_Point = new TextBox { Location = new System.Drawing.Point(110, 15), Size = new System.Drawing.Size(360, 21), TabIndex = 0 };
-            this.label_Data = new Label { Location = new System.Drawing.Point(12, 51), AutoSize = true };
-            this.textBox_Data = new TextBox { Location = new System.Drawing.Point(110, 48), Size = new System.Drawing.Size(360, 160), TabIndex = 1, Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Both, WordWrap = false };
-            this.button_OK = new Button { Location = new System.Drawing.Point(314, 222), Size = new System.Drawing.Size(75, 23), TabIndex = 2, DialogResult = DialogResult.OK, Enabled = false };
-            this.button_Cancle = new Button { Location = new System.Drawing.Point(395, 222), Size = new System.Drawing.Size(75, 23), TabIndex = 3, DialogResult = DialogResult.Cancel };
+            this.label_Point = new Label { Name = "label_Point", Location = new System.Drawing.Point(12, 18), AutoSize = true };
+            this.textBox_Point = new TextBox { Name = "textBox_Point", Location = new System.Drawing.Point(110, 15), Size = new System.Drawing.Size(360, 21), TabIndex = 0 };
+            this.label_Data = new Label { Name = "label_Data", Location = new System.Drawing.Point(12, 51), AutoSize = true };
+            this.textBox_Data = new TextBox { Name = "textBox_Data", Location = new System.Drawing.Point(110, 48), Size = new System.Drawing.Size(360, 160), TabIndex = 1, Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Both, WordWrap = false };
+            this.button_OK = new Button { Name = "button_OK", Location = new System.Drawing.Point(314, 222), Size = new System.Drawing.Size(75, 23), TabIndex = 2, DialogResult = DialogResult.OK, Enabled = false };
+            this.button_Cancle = new Button { Name = "button_Cancle", Location = new System.Drawing.Point(395, 222), Size = new System.Drawing.Size(75, 23), TabIndex = 3, DialogResult = DialogResult.Cancel };
             this.errorProvider = new ErrorProvider(this.components) { ContainerControl = this };
             this.textBox_Point.TextChanged += new EventHandler(this.textBox_TextChanged);
             this.textBox_Data.TextChanged += new EventHandler(this.textBox_TextChanged);

@@ -99,12 +99,12 @@ namespace RenviNor.ManifestEditor
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.label_Point = new Label { Location = new System.Drawing.Point(12, 18), AutoSize = true };
-            this.textBox_Point = new TextBox { Location = new System.Drawing.Point(110, 15), Size = new System.Drawing.Size(260, 21), TabIndex = 0 };
-            this.label_Schema = new Label { Location = new System.Drawing.Point(12, 51), AutoSize = true };
-            this.textBox_Schema = new TextBox { Location = new System.Drawing.Point(110, 48), Size = new System.Drawing.Size(260, 21), TabIndex = 1 };
-            this.button_OK = new Button { Location = new System.Drawing.Point(214, 90), Size = new System.Drawing.Size(75, 23), TabIndex = 2, DialogResult = DialogResult.OK, Enabled = false };
-            this.button_Cancle = new Button { Location = new System.Drawing.Point(295, 90), Size = new System.Drawing.Size(75, 23), TabIndex = 3, DialogResult = DialogResult.Cancel };
+            this.label_Point = new Label { Name = "label_Point", Location = new System.Drawing.Point(12, 18), AutoSize = true };
+            this.textBox_Point = new TextBox { Name = "textBox_Point", Location = new System.Drawing.Point(110, 15), Size = new System.Drawing.Size(260, 21), TabIndex = 0 };
+            this.label_Schema = new Label { Name = "label_Schema", Location = new System.Drawing.Point(12, 51), AutoSize = true };
+            this.textBox_Schema = new TextBox { Name = "textBox_Schema", Location = new System.Drawing.Point(110, 48), Size = new System.Drawing.Size(260, 21), TabIndex = 1 };
+            this.button_OK = new Button { Name = "button_OK", Location = new System.Drawing.Point(214, 90), Size = new System.Drawing.Size(75, 23), TabIndex = 2, DialogResult = DialogResult.OK, Enabled = false };
+            this.button_Cancle = new Button { Name = "button_Cancle", Location = new System.Drawing.Point(295, 90), Size = new System.Drawing.Size(75, 23), TabIndex = 3, DialogResult = DialogResult.Cancel };
             this.errorProvider = new ErrorProvider(this.components) { ContainerControl = this };
             this.textBox_Point.TextChanged += new EventHandler(this.textBox_Point_TextChanged);
             this.button_OK.Click += new EventHandler(this.button_OK_Click);

@@ -104,11 +104,17 @@ namespace RenviNor.ManifestEditor
         }
 
         /// <summary>
-        /// The version the text names, such as 1.0.0.0; null when it isn't one.
+        /// The version the text names, such as 1.0.0.0, or 3 for 3.0; null when it isn't one.
         /// </summary>
         public static Version ValidateVersionText(string versionText)
         {
             Version version;
+            int major;
+            if (int.TryParse(versionText, NumberStyles.None, CultureInfo.InvariantCulture, out major))
+            {
+                return new Version(major, 0);
+            }
+
             return Version.TryParse(versionText, out version) ? version : null;
         }
 
