@@ -74,11 +74,12 @@ namespace RenviNor.Tests
             Exception failure = null;
             int step = 0;
             T form = null;
+            List<T> before = Application.OpenForms.OfType<T>().ToList();
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
                 // Later steps keep to the form the first one found, even when it is hidden meanwhile.
-                form = form ?? Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                form = form ?? Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !before.Contains(f));
                 if (form == null || form.IsDisposed || step == steps.Length)
                     return;
                 try

@@ -839,6 +839,7 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.PasswordTextBox.Size = new Size(99, 21);
             this.PasswordTextBox.TabIndex = 8;
             this.PasswordTextBox.UseSystemPasswordChar = true;
+            this.PasswordTextBox.TextChanged += new EventHandler(this.PasswordTextBox_TextChanged);
             // 
             // label2
             // 
@@ -852,6 +853,7 @@ namespace RenviNor.ManifestEditor.ToolWindows
             // UserNameTextBox
             // 
             this.UserNameTextBox.Location = new Point(63, 21);
+            this.UserNameTextBox.TextChanged += new EventHandler(this.UserNameTextBox_TextChanged);
             this.UserNameTextBox.Name = "UserNameTextBox";
             this.UserNameTextBox.Size = new Size(125, 21);
             this.UserNameTextBox.TabIndex = 7;
