@@ -45,8 +45,13 @@ namespace RenviNor.Tests
         /// <summary>The error that a form shows beside one of its controls.</summary>
         internal static string Error(Control form, string name)
         {
-            ErrorProvider errors = (ErrorProvider)form.GetType().GetField("errorProvider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-            return errors.GetError(Plugins.Find<Control>(form, name));
+            return Errors(form).GetError(Plugins.Find<Control>(form, name));
+        }
+
+        /// <summary>The error provider of a form of the editor.</summary>
+        private static ErrorProvider Errors(Control form)
+        {
+            return (ErrorProvider)form.GetType().GetField("errorProvider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         private BundleData Document
@@ -147,7 +152,7 @@ namespace RenviNor.Tests
         /// <summary>The first error that a form shows beside any of its controls.</summary>
         private static string FirstError(Form form)
         {
-            ErrorProvider errors = (ErrorProvider)form.GetType().GetField("errorProvider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            ErrorProvider errors = Errors(form);
             // The controls are listed first: asking for a control's error may add to its parent's controls.
             return Plugins.FindControls<Control>(form).ToList().Select(c => errors.GetError(c)).FirstOrDefault(e => !string.IsNullOrEmpty(e));
         }

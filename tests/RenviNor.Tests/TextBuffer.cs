@@ -53,9 +53,10 @@ namespace RenviNor.Tests
 
         private int Offset(int line, int index)
         {
+            string[] lines = this.Lines;
             int offset = 0;
             for (int i = 0; i < line; i++)
-                offset += this.Lines[i].Length + 1;
+                offset += lines[i].Length + 1;
             return offset + index;
         }
     }

@@ -24,13 +24,11 @@ namespace RenviNor.ManifestEditor.Wizard
             this.backButton.Text = "< Back";
             this.nextButton.Text = "Next >";
             this.cancelButton.Text = "Cancel";
-            int left = 0;
+            // PlaceButtons lines them up at the right whenever the panel is resized.
             foreach (Button button in new[] { this.backButton, this.nextButton, this.cancelButton })
             {
-                button.Anchor = AnchorStyles.Top | AnchorStyles.Right;
                 button.Size = new Size(75, 23);
-                button.Location = new Point(left, 12);
-                left += button == this.nextButton ? 93 : 81;
+                button.Top = 12;
                 this.buttonPanel.Controls.Add(button);
             }
             this.buttonPanel.Height = 48;
