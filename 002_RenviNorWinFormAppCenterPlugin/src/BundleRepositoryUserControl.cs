@@ -12,14 +12,8 @@ namespace RenviNor.WinFormAppCenterPlugin
     /// <summary>
     /// 插件仓库面板界面：列出插件仓库提供的插件，安装选中的插件
     /// </summary>
-    public class BundleRepositoryUserControl : UserControl
+    public partial class BundleRepositoryUserControl : UserControl
     {
-        private Panel CommandPanel;
-        private Button RefreshButton;
-        private Button InstallButton;
-        private DataGridView BundlesDataGridView;
-        private DataGridViewCheckBoxColumn SelectedColumn;
-        private TextBox MessageTextBox;
         private BundleInstallationForm _installationForm;
 
         public BundleRepositoryUserControl()
@@ -76,84 +70,6 @@ namespace RenviNor.WinFormAppCenterPlugin
             this._installationForm = new BundleInstallationForm(requestBundles);
             this._installationForm.FormClosed += (s, args) => this.RetrieveBundles();
             this._installationForm.Show(this);
-        }
-        #endregion
-
-        #region 组件设计器生成的代码
-        private void InitializeComponent()
-        {
-            this.CommandPanel = new Panel();
-            this.RefreshButton = new Button();
-            this.InstallButton = new Button();
-            this.BundlesDataGridView = new DataGridView();
-            this.SelectedColumn = new DataGridViewCheckBoxColumn();
-            this.MessageTextBox = new TextBox();
-            this.SuspendLayout();
-            // 
-            // CommandPanel
-            // 
-            this.CommandPanel.Controls.Add(this.InstallButton);
-            this.CommandPanel.Controls.Add(this.RefreshButton);
-            this.CommandPanel.Dock = DockStyle.Top;
-            this.CommandPanel.Size = new System.Drawing.Size(758, 57);
-            // 
-            // InstallButton
-            // 
-            this.InstallButton.Location = new System.Drawing.Point(44, 9);
-            this.InstallButton.Size = new System.Drawing.Size(122, 40);
-            this.InstallButton.Text = "安装插件(&I)";
-            this.InstallButton.Click += new EventHandler(this.InstallButton_Click);
-            // 
-            // RefreshButton
-            // 
-            this.RefreshButton.Location = new System.Drawing.Point(172, 9);
-            this.RefreshButton.Size = new System.Drawing.Size(122, 40);
-            this.RefreshButton.Text = "刷新(&F)";
-            this.RefreshButton.Click += new EventHandler(this.RefreshButton_Click);
-            // 
-            // BundlesDataGridView
-            // 
-            this.BundlesDataGridView.AllowUserToAddRows = false;
-            this.BundlesDataGridView.AllowUserToDeleteRows = false;
-            this.BundlesDataGridView.AutoGenerateColumns = false;
-            this.BundlesDataGridView.BackgroundColor = System.Drawing.SystemColors.ControlLightLight;
-            this.BundlesDataGridView.Dock = DockStyle.Fill;
-            this.BundlesDataGridView.Name = "BundlesDataGridView";
-            this.SelectedColumn.HeaderText = "选择";
-            this.SelectedColumn.Width = 50;
-            this.BundlesDataGridView.Columns.Add(this.SelectedColumn);
-            this.AddTextColumn("Name", "插件名称");
-            this.AddTextColumn("SymbolicName", "标识");
-            this.AddTextColumn("Version", "版本");
-            // 
-            // MessageTextBox
-            // 
-            this.MessageTextBox.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.MessageTextBox.BorderStyle = BorderStyle.None;
-            this.MessageTextBox.Dock = DockStyle.Bottom;
-            this.MessageTextBox.ReadOnly = true;
-            // 
-            // BundleRepositoryUserControl
-            // 
-            this.Controls.Add(this.BundlesDataGridView);
-            this.Controls.Add(this.MessageTextBox);
-            this.Controls.Add(this.CommandPanel);
-            this.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Name = "BundleRepositoryUserControl";
-            this.Size = new System.Drawing.Size(758, 462);
-            this.Load += new EventHandler(this.BundleRepositoryUserControl_Load);
-            this.ResumeLayout(false);
-            this.PerformLayout();
-        }
-
-        private void AddTextColumn(string dataPropertyName, string headerText)
-        {
-            DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
-            column.DataPropertyName = dataPropertyName;
-            column.HeaderText = headerText;
-            column.ReadOnly = true;
-            column.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            this.BundlesDataGridView.Columns.Add(column);
         }
         #endregion
     }

@@ -38,9 +38,6 @@ namespace RenviNor.OSGi
 
         BundleState State { get; }
 
-        /// <summary>The bundle's folder.</summary>
-        string Location { get; }
-
         /// <summary>Opens a file of the bundle; throws when it isn't there.</summary>
         Stream LoadResource(string resourceName, ResourceLoadMode loadMode);
 
@@ -58,8 +55,6 @@ namespace RenviNor.OSGi
     public class Extension
     {
         public IBundle Owner { get; set; }
-
-        public string ExtensionPoint { get; set; }
 
         public List<XmlNode> Data { get; set; }
     }

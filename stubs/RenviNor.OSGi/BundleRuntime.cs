@@ -112,7 +112,7 @@ namespace RenviNor.OSGi.Framework
                     where bundle.State != BundleState.Uninstalled
                     from ExtensionData data in bundle.Data.Extensions
                     where data.Point == extensionPoint
-                    select new Extension { Owner = bundle, ExtensionPoint = extensionPoint, Data = (data.ChildNodes ?? new System.Xml.XmlNode[0]).ToList() }).ToList();
+                    select new Extension { Owner = bundle, Data = data.ChildNodes.ToList() }).ToList();
         }
 
         internal int NextStartOrder;

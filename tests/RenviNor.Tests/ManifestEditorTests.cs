@@ -104,7 +104,8 @@ namespace RenviNor.Tests
             Assert.Equal(new object[] { "RenviNor.WinFormShellPlugin", "[1.0,2.0]", ResolutionType.Optional }, new object[] { dependency.BundleSymbolicName, dependency.BundleVersion.ToString(), dependency.Resolution });
             Assert.Equal(new[] { "Demo.Bundle.IService", "System.IDisposable" }, after.Services.Single().Interfaces);
             Assert.Equal("Points.xsd", after.ExtensionPoints.Single().Schema);
-            Assert.Equal(before.Extensions.Single().ChildNodes.Single().OuterXml, after.Extensions.Single().ChildNodes.Single().OuterXml);
+            Assert.Equal(before.Extensions.Select(e => e.Point + string.Concat(e.ChildNodes.Select(n => n.OuterXml))), after.Extensions.Select(e => e.Point + string.Concat(e.ChildNodes.Select(n => n.OuterXml))));
+            Assert.Empty(after.Extensions.Last().ChildNodes);
         }
 
         [Fact]
@@ -306,9 +307,13 @@ namespace RenviNor.Tests
             Assert.Equal("Demo", author.Text);
             Assert.Equal("Demo", this.Document.BundleInfo.Author);
 
-            // Undo and Redo go to the XML box; Mono's rich text box undoes off by a character, so only their state is
-            // checked here.
+            // With the XML box focused, Copy takes its selection. Undo and Redo go to the XML box; Mono's rich text box
+            // undoes off by a character, so only their state is checked here.
             RichTextBox xml = this.Control<EditorControl>("textBox");
+            xml.Focus();
+            xml.Select(1, 4);
+            Exec(VSConstants.VSStd97CmdID.Copy);
+            Assert.Equal("?xml", Clipboard.GetText());
             xml.Select(0, 0);
             xml.SelectedText = "<!-- note -->";
             commands[0].cmdID = (uint)VSConstants.VSStd97CmdID.Undo;

@@ -204,10 +204,16 @@ namespace RenviNor.OSGi.Configuration.BundleManifest
 
     public class ExtensionData
     {
+        private XmlNode[] _childNodes = new XmlNode[0];
+
         [XmlAttribute] public string Point { get; set; }
 
-        /// <summary>The extension's own XML, as it stands in the manifest.</summary>
+        /// <summary>The extension's own XML, as it stands in the manifest; empty, never null, when it has none.</summary>
         [XmlAnyElement, XmlText]
-        public XmlNode[] ChildNodes { get; set; }
+        public XmlNode[] ChildNodes
+        {
+            get { return this._childNodes; }
+            set { this._childNodes = value ?? new XmlNode[0]; }
+        }
     }
 }

@@ -510,18 +510,19 @@ namespace RenviNor.ManifestEditor
         {
             if (pguidCmdGroup == VSConstants.GUID_VSStandardCommandSet97)
             {
+                TextBoxBase focusedTextBox = this.textBox.Focused ? (TextBoxBase)this.textBox : this.GetFocusedTextBox();
                 switch (nCmdID)
                 {
-                    // Copy, Cut, Paste and Select All go to the focused form text box. Undo and
-                    // Redo always go to the XML box.
+                    // Copy, Cut, Paste and Select All go to the XML box when it has the focus,
+                    // else to the focused form text box. Undo and Redo always go to the XML box.
                     case (int)VSConstants.VSStd97CmdID.Copy:
-                        this.GetFocusedTextBox().Copy();
+                        focusedTextBox.Copy();
                         break;
                     case (int)VSConstants.VSStd97CmdID.Cut:
-                        this.GetFocusedTextBox().Cut();
+                        focusedTextBox.Cut();
                         break;
                     case (int)VSConstants.VSStd97CmdID.Paste:
-                        this.GetFocusedTextBox().Paste();
+                        focusedTextBox.Paste();
                         break;
                     case (int)VSConstants.VSStd97CmdID.Redo:
                         this.textBox.Redo();
@@ -530,7 +531,7 @@ namespace RenviNor.ManifestEditor
                         this.textBox.Undo();
                         break;
                     case (int)VSConstants.VSStd97CmdID.SelectAll:
-                        this.GetFocusedTextBox().SelectAll();
+                        focusedTextBox.SelectAll();
                         break;
                     case (int)VSConstants.VSStd97CmdID.Open:
                         {
@@ -1218,7 +1219,9 @@ namespace RenviNor.ManifestEditor
             string text;
             this.textLines.GetLineText(0, 0, lastLine - 1, lastChar, out text);
 
+            this.updatingOnTextBufferLineChange = true;
             this.textBox.Text = text;
+            this.updatingOnTextBufferLineChange = false;
 
             // Reading Handle creates the window if needed. The window is then parented to the
             // shell's window and returned to the shell.

@@ -26,12 +26,19 @@ namespace RenviNor.ManifestEditor
         public ExtensionDialog(IList<ExtensionDataWrapper> extensionsList)
         {
             InitializeComponent();
+
+            InitialLocalizationComponent();
+            _extensionsList = extensionsList;
+        }
+
+        private void InitialLocalizationComponent()
+        {
             this.Text = Resources.FORM_EXTENSION_DIALOG_TITLE_TEXT;
+
             label_Point.Text = Resources.LABEL_EXTENSION_DIALOG_POINT_TEXT;
             label_Data.Text = Resources.LABEL_EXTENSION_DIALOG_DATA_TEXT;
             button_OK.Text = Resources.BUTTON_OK_TEXT;
             button_Cancle.Text = Resources.BUTTON_CANCLE_TEXT;
-            _extensionsList = extensionsList;
         }
 
         /// <summary>
@@ -90,48 +97,6 @@ namespace RenviNor.ManifestEditor
         {
             e.Cancel = !isOKToClose;
             isOKToClose = true;
-        }
-
-        private System.ComponentModel.IContainer components = null;
-        private Label label_Point;
-        private TextBox textBox_Point;
-        private Label label_Data;
-        private TextBox textBox_Data;
-        private Button button_OK;
-        private Button button_Cancle;
-        private ErrorProvider errorProvider;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.label_Point = new Label { Name = "label_Point", Location = new System.Drawing.Point(12, 18), AutoSize = true };
-            this.textBox_Point = new TextBox { Name = "textBox_Point", Location = new System.Drawing.Point(110, 15), Size = new System.Drawing.Size(360, 21), TabIndex = 0 };
-            this.label_Data = new Label { Name = "label_Data", Location = new System.Drawing.Point(12, 51), AutoSize = true };
-            this.textBox_Data = new TextBox { Name = "textBox_Data", Location = new System.Drawing.Point(110, 48), Size = new System.Drawing.Size(360, 160), TabIndex = 1, Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Both, WordWrap = false };
-            this.button_OK = new Button { Name = "button_OK", Location = new System.Drawing.Point(314, 222), Size = new System.Drawing.Size(75, 23), TabIndex = 2, DialogResult = DialogResult.OK, Enabled = false };
-            this.button_Cancle = new Button { Name = "button_Cancle", Location = new System.Drawing.Point(395, 222), Size = new System.Drawing.Size(75, 23), TabIndex = 3, DialogResult = DialogResult.Cancel };
-            this.errorProvider = new ErrorProvider(this.components) { ContainerControl = this };
-            this.textBox_Point.TextChanged += new EventHandler(this.textBox_TextChanged);
-            this.textBox_Data.TextChanged += new EventHandler(this.textBox_TextChanged);
-            this.button_OK.Click += new EventHandler(this.button_OK_Click);
-            this.Controls.AddRange(new Control[] { this.label_Point, this.textBox_Point, this.label_Data, this.textBox_Data, this.button_OK, this.button_Cancle });
-            this.CancelButton = this.button_Cancle;
-            this.ClientSize = new System.Drawing.Size(495, 260);
-            this.FormBorderStyle = FormBorderStyle.FixedSingle;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterScreen;
-            this.FormClosing += new FormClosingEventHandler(this.ExtensionDialog_FormClosing);
         }
     }
 }

@@ -56,7 +56,7 @@ namespace RenviNor.ManifestEditor {
         }
 
         /// <summary>
-        ///   Looks up a localized string similar to Browse....
+        ///   Looks up a localized string similar to Browse.
         /// </summary>
         internal static string BUTTON_BROWSE_TEXT {
             get {
@@ -1001,7 +1001,7 @@ namespace RenviNor.ManifestEditor {
         }
 
         /// <summary>
-        ///   Looks up a localized string similar to Choose the folder to save the bundle in.
+        ///   Looks up a localized string similar to Choose path.
         /// </summary>
         internal static string WIZARD_CHOOSE_PATH {
             get {
@@ -1235,7 +1235,7 @@ namespace RenviNor.ManifestEditor {
         }
 
         /// <summary>
-        ///   Looks up a localized string similar to Register an account.
+        ///   Looks up a localized string similar to Register.
         /// </summary>
         internal static string WIZARD_REG_ACCOUNT {
             get {
@@ -1370,7 +1370,7 @@ namespace RenviNor.ManifestEditor {
         }
 
         /// <summary>
-        ///   Looks up a localized string similar to Visit the bundle repository.
+        ///   Looks up a localized string similar to Repository.
         /// </summary>
         internal static string WIZARD_VISIT_REPOSITORY {
             get {

@@ -3,15 +3,9 @@ using System;
 namespace RenviNor.ManifestEditor.Wizard
 {
     /// <summary>
-    /// Raised with CloseFromNext: the page that Next moves to.
+    /// Raised with CloseFromNext, when Next leaves a page.
     /// </summary>
     public class PageEventArgs : EventArgs
     {
-        public PageEventArgs(WizardPage page)
-        {
-            this.Page = page;
-        }
-
-        public WizardPage Page { get; private set; }
     }
 }

@@ -118,7 +118,7 @@ namespace RenviNor.ManifestEditor.Wizard
             }
 
             WizardPage next = this.Pages[this.pageIndex + 1];
-            page.OnCloseFromNext(new PageEventArgs(next));
+            page.OnCloseFromNext(new PageEventArgs());
             this.ActivatePage(this.pageIndex + 1);
             next.OnShowFromNext();
         }
