@@ -89,17 +89,24 @@ namespace RenviNor.Tests
 
             Mock.Get(build).Setup(b => b.LastBuildInfo).Returns(0);
             string folder = null;
+            bool stayedOpen = false;
             Plugins.Answer<DeployBundleWizard>(command.Invoke, wizard =>
             {
                 folder = Plugins.FindControls<DeployBundleWizardUserControl>(wizard).Single().CurrentProjectDirectory;
+                WizardButton(wizard, "Cancel").PerformClick();
+            }, wizard =>
+            {
+                stayedOpen = true;
                 wizard.Close();
             });
             Assert.Equal(this._project, folder);
+            Assert.False(stayedOpen);
         }
 
         [Fact]
         public void M12_DeployingToAFolderZipsExactlyTheTickedEntriesAndRaisesTheVersion()
         {
+            File.WriteAllText(Path.Combine(this._project, "Manifest.xml"), "<Bundle xmlns=\"urn:uiosp-bundle-manifest-2.0\" Name=\"Demo\" SymbolicName=\"Demo\" Version=\"3.0\" />");
             DeployBundleWizard wizard = new DeployBundleWizard(this._project, "Demo");
             wizard.Show();
             Plugins.Find<CheckBox>(wizard, "IncludeTxtCheckBox").Checked = true;
@@ -111,7 +118,7 @@ namespace RenviNor.Tests
 
             Assert.Equal("The bundle package is created.", Deploy(wizard));
             Assert.Equal(new[] { "Manifest.xml", "docs/", "docs/readme.txt" }, Entries(Path.Combine(this._output, "Demo.zip")));
-            Assert.Contains("Version=\"1.0.0.8\"", File.ReadAllText(Path.Combine(this._project, "Manifest.xml")));
+            Assert.Contains("Version=\"3.0.0.1\"", File.ReadAllText(Path.Combine(this._project, "Manifest.xml")));
 
             WizardButton(wizard, "Finish").PerformClick();
             Assert.True(wizard.IsDisposed || !wizard.Visible);
@@ -173,7 +180,7 @@ namespace RenviNor.Tests
             File.WriteAllText(Path.Combine(repository, "accounts.xml"), "<Repository><Account UserName=\"demo\" Password=\"pw\">"
                 + "<Project ProjectId=\"1\" ProjectName=\"First\"><Category CategoryId=\"11\" CategoryName=\"Tools\" /></Project>"
                 + "<Project ProjectId=\"2\" ProjectName=\"Second\"><Category CategoryId=\"21\" CategoryName=\"Games\" /><Category CategoryId=\"22\" CategoryName=\"Office\" /></Project>"
-                + "</Account></Repository>");
+                + "<Project ProjectId=\"3\" ProjectName=\"Third\" /></Account></Repository>");
             DeployBundleWizard wizard = this.OpenOnOptions();
             Plugins.Find<RadioButton>(wizard, "DeployRepositoryRadioButton").Checked = true;
             Plugins.Find<CheckBox>(wizard, "AutoIncrementVersionCheckBox").Checked = false;
@@ -187,7 +194,9 @@ namespace RenviNor.Tests
             Assert.Equal("Logged in", LogIn(wizard, "demo", "pw"));
             ComboBox projects = Plugins.Find<ComboBox>(wizard, "ProjectComboBox");
             ComboBox categories = Plugins.Find<ComboBox>(wizard, "BundleCategoryComboBox");
-            Assert.Equal(new[] { "First", "Second" }, projects.Items.Cast<RenviNor.iOpenWorks.BundleRepository.OpenAPI.ProjectData>().Select(p => p.ProjectName));
+            Assert.Equal(new[] { "First", "Second", "Third" }, projects.Items.Cast<RenviNor.iOpenWorks.BundleRepository.OpenAPI.ProjectData>().Select(p => p.ProjectName));
+            projects.SelectedIndex = 2;
+            Assert.False(WizardButton(wizard, "Next >").Enabled);
             projects.SelectedIndex = 1;
             Assert.Equal(new[] { "Games", "Office" }, categories.Items.Cast<RenviNor.iOpenWorks.BundleRepository.OpenAPI.BundleCategoryData>().Select(c => c.CategoryName));
             categories.SelectedIndex = 1;

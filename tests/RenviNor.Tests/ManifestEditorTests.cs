@@ -132,10 +132,11 @@ namespace RenviNor.Tests
         }
 
         [Fact]
-        public void M3_XmlChangedInTheDocumentReloadsTheTabsAndTextThatIsNoManifestDisablesThem()
+        public void M3_XmlChangedInTheDocumentOrTheXmlBoxReloadsTheTabsAndTextThatIsNoManifestDisablesThem()
         {
             this.Open();
             TabControl tabs = this.Control<TabControl>("tabControl");
+            string manifest = this._buffer.Text;
 
             this._buffer.Text = this._buffer.Text.Replace("Name=\"Demo\"", "Name=\"Changed\"").Replace("<Runtime>", "<Runtime><Assembly Path=\"Other.dll\" />");
             this._pane.OnChangeLineText(null, 0);
@@ -148,6 +149,13 @@ namespace RenviNor.Tests
             Assert.False(tabs.Enabled);
             Assert.True(this.Control<Label>("label_Error").Visible);
             Assert.Equal("Changed", this.Control<TextBox>("GIC_Name_textBox").Text);
+
+            // Corrected in the XML box, the text enables the tabs again and survives a later field edit.
+            this.Control<EditorControl>("textBox").Text = manifest.Replace("SymbolicName=\"Demo.Bundle\"", "SymbolicName=\"Acme.Typed\"");
+            Assert.True(tabs.Enabled);
+            Assert.Equal("Acme.Typed", this.Control<TextBox>("GIC_SymbolicName_textBox").Text);
+            this.Control<TextBox>("Author_textBox").Text = "Other";
+            Assert.Equal(new[] { "Acme.Typed", "Other" }, new[] { this.Document.SymbolicName, this.Document.BundleInfo.Author });
         }
 
         /// <summary>The first error that a form shows beside any of its controls.</summary>

@@ -49,6 +49,11 @@ namespace RenviNor.ManifestEditor
         /// </summary>
         private bool updatingOnTextBufferLineChange;
         /// <summary>
+        /// Set while MarkDirty writes the XML generated from the forms. OnTextChange does not
+        /// reload the forms from it.
+        /// </summary>
+        private bool updatingOnFormEdit;
+        /// <summary>
         /// Guards CanEditFile against re-entry while the checkout query is running. A nested call
         /// reports the file as not editable.
         /// </summary>
@@ -321,10 +326,14 @@ namespace RenviNor.ManifestEditor
                 try
                 {
                     // While true, the notifications from ReplaceLines are ignored in
-                    // OnChangeLineText. Neither the XML box nor the forms are rebuilt from text
-                    // typed or generated here.
+                    // OnChangeLineText. The forms are reloaded from text typed here, not from
+                    // text that MarkDirty generates from them.
                     this.updatingOnUserEdit = true;
                     this.SetText(this.textBox.Text);
+                    if (!this.updatingOnFormEdit)
+                    {
+                        this.ReloadForms(this.textBox.Text);
+                    }
                 }
                 finally
                 {
@@ -1103,36 +1112,45 @@ namespace RenviNor.ManifestEditor
                     this.textLines.GetLineText(0, 0, lastLine - 1, lastChar, out text);
 
                     this.textBox.Text = text;
-                    // The parser gets the text re-encoded as UTF-8, whatever encoding the file
-                    // uses on disk.
-                    MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(text));
-                    BundleData bundleData = null;
-                    // A null result marks text that is not a valid manifest: the tabs are disabled
-                    // and the error label is shown, while the forms keep their last values. An
-                    // exception from parsing or SetUIData leaves the tabs and label as they were.
-                    try
-                    {
-                        bundleData = Utility.CreateBundleData(manifestPath, ms);
-                        if (bundleData != null)
-                        {
-                            label_Error.Visible = false;
-                            tabControl.Enabled = true;
-                            this.SetUIData(bundleData);
-                        }
-                        else
-                        {
-                            tabControl.Enabled = false;
-                            label_Error.Visible = true;
-                        }
-                    }
-                    catch (Exception)
-                    {
-                    }
+                    this.ReloadForms(text);
                 }
                 finally
                 {
                     this.updatingOnTextBufferLineChange = false;
                 }
+            }
+        }
+
+        /// <summary>
+        /// Fills the forms from XML text that changed in the buffer or in the XML box.
+        /// </summary>
+        /// <param name="text">The XML text.</param>
+        private void ReloadForms(string text)
+        {
+            // The parser gets the text re-encoded as UTF-8, whatever encoding the file
+            // uses on disk.
+            MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(text));
+            BundleData bundleData = null;
+            // A null result marks text that is not a valid manifest: the tabs are disabled
+            // and the error label is shown, while the forms keep their last values. An
+            // exception from parsing or SetUIData leaves the tabs and label as they were.
+            try
+            {
+                bundleData = Utility.CreateBundleData(manifestPath, ms);
+                if (bundleData != null)
+                {
+                    label_Error.Visible = false;
+                    tabControl.Enabled = true;
+                    this.SetUIData(bundleData);
+                }
+                else
+                {
+                    tabControl.Enabled = false;
+                    label_Error.Visible = true;
+                }
+            }
+            catch (Exception)
+            {
             }
         }
 
@@ -1927,7 +1945,9 @@ namespace RenviNor.ManifestEditor
 
                 // Assigning the XML box fires OnTextChange, which runs the checkout query and
                 // writes the text into the buffer.
+                this.updatingOnFormEdit = true;
                 textBox.Text = Utility.ConverDataToString(this._data, this._Assemblies_List, this._Dependencies_List, this._ExtensionPoints_List, this._Extensions_list, this._Services_list, isHostBundleType);
+                this.updatingOnFormEdit = false;
             }
         }
 

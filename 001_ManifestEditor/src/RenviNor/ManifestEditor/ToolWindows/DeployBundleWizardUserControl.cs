@@ -157,11 +157,11 @@ namespace RenviNor.ManifestEditor.ToolWindows
         }
 
         /// <summary>
-        /// Always cancels the wizard's close, so Cancel never closes the control.
+        /// Lets Cancel close the wizard; the wizard disables Cancel while a deployment runs.
         /// </summary>
         private void DeployWizard_CloseFromCancel(object sender, CancelEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = false;
         }
 
         #endregion
@@ -475,8 +475,8 @@ namespace RenviNor.ManifestEditor.ToolWindows
                                             });
             if (selectedCategories.Count == 0)
             {
-                // Shows the empty-category message in the progress label. EnableNext does not look
-                // at this filtered list, only at the full category list.
+                // Shows the empty-category message in the progress label. EnableNext then keeps
+                // Next disabled, as the category box stays empty.
                 this.SetProgressLabel(Resources.WIZARD_EMTPY_CATEGORY);
             }
             this.BundleCategoryComboBox.Items.Clear();
@@ -492,6 +492,7 @@ namespace RenviNor.ManifestEditor.ToolWindows
         private void ProjectComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.InitCategoryComboBox();
+            this.EnableNext();
         }
 
         #endregion
@@ -526,8 +527,8 @@ namespace RenviNor.ManifestEditor.ToolWindows
 
         /// <summary>
         /// Next needs a file name and one of two things. Local mode needs an existing target
-        /// directory. Repository mode needs a successful login with at least one project and one
-        /// category.
+        /// directory. Repository mode needs a successful login with at least one project, and a
+        /// category of the selected project.
         /// </summary>
         private void EnableNext()
         {
@@ -535,8 +536,8 @@ namespace RenviNor.ManifestEditor.ToolWindows
                 !string.IsNullOrEmpty(this.BundleFileNameTextBox.Text) &&
                 (this.DeployLocalRadioButton.Checked
                     ? Directory.Exists(this.LocalFileTextBox.Text)
-                    : this._isLogOn && this._projects != null && this._projects.Count > 0 && this._categories != null &&
-                      this._categories.Count > 0);
+                    : this._isLogOn && this._projects != null && this._projects.Count > 0 &&
+                      this.BundleCategoryComboBox.Items.Count > 0);
         }
 
         private void SelectFileButton_Click(object sender, EventArgs e)
@@ -729,12 +730,11 @@ namespace RenviNor.ManifestEditor.ToolWindows
                     XmlAttribute att = manifest.Attributes["Version"];
                     if (att != null)
                     {
-                        // With fewer than three parts, such as "1.2", Build is -1. The constructor
-                        // in the next step then throws, and the catch below reports failure and
-                        // packaging stops. "1.2.3" has Revision -1 and becomes 1.2.3.0.
+                        // Missing parts are -1 and count as 0: "3.0" becomes 3.0.0.1 and "1.2.3"
+                        // becomes 1.2.3.1.
                         version = new Version(att.Value.ToString());
                     }
-                    manifest.SetAttribute("Version", new Version(version.Major, version.Minor, version.Build, version.Revision + 1).ToString());
+                    manifest.SetAttribute("Version", new Version(version.Major, version.Minor, Math.Max(version.Build, 0), Math.Max(version.Revision, 0) + 1).ToString());
                     // The manifest is saved before zipping so the package carries the raised
                     // version. The raised version stays on disk even if zipping or uploading fails
                     // later.
