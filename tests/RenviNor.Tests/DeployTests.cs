@@ -180,7 +180,7 @@ namespace RenviNor.Tests
             File.WriteAllText(Path.Combine(repository, "accounts.xml"), "<Repository><Account UserName=\"demo\" Password=\"pw\">"
                 + "<Project ProjectId=\"1\" ProjectName=\"First\"><Category CategoryId=\"11\" CategoryName=\"Tools\" /></Project>"
                 + "<Project ProjectId=\"2\" ProjectName=\"Second\"><Category CategoryId=\"21\" CategoryName=\"Games\" /><Category CategoryId=\"22\" CategoryName=\"Office\" /></Project>"
-                + "<Project ProjectId=\"3\" ProjectName=\"Third\" /></Account></Repository>");
+                + "<Project ProjectId=\"3\" ProjectName=\"Third\" /></Account><Account UserName=\"carl\" Password=\"pw\" /></Repository>");
             DeployBundleWizard wizard = this.OpenOnOptions();
             Plugins.Find<RadioButton>(wizard, "DeployRepositoryRadioButton").Checked = true;
             Plugins.Find<CheckBox>(wizard, "AutoIncrementVersionCheckBox").Checked = false;
@@ -189,6 +189,8 @@ namespace RenviNor.Tests
             Plugins.Find<TextBox>(wizard, "UserNameTextBox").Text = "demo";
             Assert.Equal(new[] { "Enter the user name and the password." }, Plugins.MessageBoxes(Plugins.Find<Button>(wizard, "LoginButton").PerformClick));
             Assert.Equal("Login failed", LogIn(wizard, "demo", "wrong"));
+            Assert.False(WizardButton(wizard, "Next >").Enabled);
+            Assert.Equal("The account has no project yet", LogIn(wizard, "carl", "pw"));
             Assert.False(WizardButton(wizard, "Next >").Enabled);
 
             Assert.Equal("Logged in", LogIn(wizard, "demo", "pw"));

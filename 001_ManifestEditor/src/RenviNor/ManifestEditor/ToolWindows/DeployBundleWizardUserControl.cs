@@ -461,11 +461,11 @@ namespace RenviNor.ManifestEditor.ToolWindows
 
         /// <summary>
         /// Lists only the categories whose ProjectId matches the selected project. It returns early
-        /// before a login has filled both lists.
+        /// before a login has filled both lists, and while no project is selected.
         /// </summary>
         private void InitCategoryComboBox()
         {
-            if (this._categories == null || this._projects == null)
+            if (this._categories == null || this._projects == null || this.ProjectComboBox.SelectedItem == null)
                 return;
 
             var selectedCategories = this._categories.FindAll((c) =>
