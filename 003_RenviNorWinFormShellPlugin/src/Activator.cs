@@ -37,9 +37,9 @@ namespace RenviNor.WinFormShellPlugin {
             // receiving the form first.
             context.RemoveService<Form>(MainForm);
             CloseFormDelegate d = () => { Activator.MainForm.Close(); };
-            // The close is posted with BeginInvoke and not awaited, and a form that is already
-            // disposed is left alone.
-            if (!MainForm.IsDisposed && MainForm.InvokeRequired)
+            // The close is posted with BeginInvoke and not awaited, from the form's own thread
+            // too, and a form that is already disposed or has no window is left alone.
+            if (!MainForm.IsDisposed && MainForm.IsHandleCreated)
                 MainForm.BeginInvoke(d);
         }
     }

@@ -101,22 +101,22 @@ namespace RenviNor.Tests
         {
             string plugins = Plugins.Create(Shell, AppCenter, "Sample");
             // A bundle whose mandatory dependency is missing stays installed.
-            string manifest = Path.Combine(plugins, "Sample", "Manifest.xml");
-            File.WriteAllText(manifest, File.ReadAllText(manifest).Replace("<Extension ", "<Runtime><Dependency BundleSymbolicName=\"Missing\" /></Runtime><Extension "));
+            Directory.CreateDirectory(Path.Combine(plugins, "Broken"));
+            File.WriteAllText(Path.Combine(plugins, "Broken", "Manifest.xml"), "<Bundle xmlns=\"urn:uiosp-bundle-manifest-2.0\" Name=\"Broken\" SymbolicName=\"Broken\" Version=\"1.0.0.0\"><Runtime><Dependency BundleSymbolicName=\"Missing\" /></Runtime></Bundle>");
             BundleRuntime runtime = Plugins.Start(plugins);
             BundleManagementUserControl screen = OpenScreen<BundleManagementUserControl>(runtime, "插件管理");
 
-            Assert.Equal("已安装", Select(screen, "Sample").Cells["StateColumn"].Value);
+            Assert.Equal("已安装", Select(screen, "Broken").Cells["StateColumn"].Value);
             Assert.Equal(new[] { false, false, true }, Enabled(screen));
 
-            Select(screen, Shell);
+            Select(screen, "Sample");
             Assert.Equal(new[] { false, true, true }, Enabled(screen));
             Button(screen, "停止插件(&P)").PerformClick();
-            Assert.Equal("已分析", Select(screen, Shell).Cells["StateColumn"].Value);
+            Assert.Equal("已分析", Select(screen, "Sample").Cells["StateColumn"].Value);
             Assert.Equal(new[] { true, false, true }, Enabled(screen));
 
             Plugins.MessageBoxes(() => Button(screen, "卸载插件(&U)").PerformClick());
-            Assert.Equal("已卸载", Select(screen, Shell).Cells["StateColumn"].Value);
+            Assert.Equal("已卸载", Select(screen, "Sample").Cells["StateColumn"].Value);
             Assert.Equal(new[] { false, false, false }, Enabled(screen));
             ((Form)screen.TopLevelControl).Close();
         }
