@@ -60,12 +60,13 @@ namespace RenviNor.WinFormAppCenterPlugin
                 {
                     System.Threading.ThreadStart threadStart = () =>
                     {
-                        _IsInstallationInProgress = true;
                         bundleManagementService.InstallBundles(RequestBundles,this);                        
                         this.AppendProgressItem(new ProgressReportItem() { Title = RenviNor.WinFormAppCenterPlugin.Properties.Resources.RestartRequiredTitle, Message = RenviNor.WinFormAppCenterPlugin.Properties.Resources.RestartRequiredMessage, Percentage = 100 });
                         _IsInstallationInProgress = false;
                     };
                     System.Threading.Thread thread = new System.Threading.Thread(threadStart);
+                    // Set before the worker starts, so the form can't close before it runs.
+                    _IsInstallationInProgress = true;
                     thread.Start();
                 }
             }

@@ -199,12 +199,14 @@ namespace RenviNor.WinFormAppCenterPlugin
             {
                 try
                 {
-                    // Uninstall failures are swallowed too, and the restart notice is shown
-                    // whether or not the uninstall succeeded.
+                    // A failed uninstall shows its error in place of the restart notice.
                     bundleManagementService.UninstallBundle(this.SelectedBundleID);
                 }
-                catch (BundleException)
+                catch (BundleException ex)
                 {
+                    this.BindBundlesData();
+                    MessageBox.Show(ex.Message, RenviNor.WinFormAppCenterPlugin.Properties.Resources.WarningTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
                 }
                 this.BindBundlesData();
                 // Uninstalling takes full effect only after a restart, hence the warning on every
