@@ -130,10 +130,10 @@ public class XmlTokenizer
                         i = i + 2; // To jump over the following characters of the comment end
                     }
                 }
-                else
+                else if (i == str.Length - 1)
                 {
-                    // Fewer than three characters remain, so no closer can follow; the Comment
-                    // token is emitted now.
+                    // The text ends inside the comment, so no closer can follow; the Comment
+                    // token is emitted now, with the last character.
                     inComment = false;
                 }
 

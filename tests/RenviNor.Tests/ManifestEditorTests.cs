@@ -194,6 +194,13 @@ namespace RenviNor.Tests
 
             Assert.Equal("The assembly is in the list already.", this.AddTwice<AssembliesDialog>("tabPage_Runtime", "button_Assemblies_Add", dialog => Plugins.Find<TextBox>(dialog, "textBox_Path").Text = assembly));
             Assert.Equal(new[] { "bin\\Demo.Bundle.dll", Path.Combine("bin", "Extra.dll") }, this.Document.Runtime.Assemblies.Select(a => a.Path));
+
+            // A folder beside the project whose name begins with the project folder's keeps its own name.
+            string sibling = Path.Combine(this._folder + "2", "Other.dll");
+            Directory.CreateDirectory(Path.GetDirectoryName(sibling));
+            File.Copy(assembly, sibling);
+            Plugins.Answer<AssembliesDialog>(this.Control<Button>("button_Assemblies_Add").PerformClick, dialog => Plugins.Find<TextBox>(dialog, "textBox_Path").Text = sibling, dialog => Plugins.Find<Button>(dialog, "button_OK").PerformClick());
+            Assert.EndsWith(Path.Combine(Path.GetFileName(this._folder) + "2", "Other.dll"), this.Document.Runtime.Assemblies.Last().Path);
         }
 
         [Fact]
@@ -257,7 +264,7 @@ namespace RenviNor.Tests
         }
 
         [Fact]
-        public void TheVersionRangeDialogReadsARangeAndRefusesAMaximumBelowTheMinimum()
+        public void TheVersionRangeDialogReadsARangeKeepingItsBracketsAndRefusesAMaximumBelowTheMinimum()
         {
             VersionRangeDialog dialog = new VersionRangeDialog("[1.0,2.0]");
             dialog.Show();
@@ -266,6 +273,14 @@ namespace RenviNor.Tests
             Plugins.Find<Button>(dialog, "button_OK").PerformClick();
             Assert.Equal("The maximum version must be greater than the minimum version.", FirstError(dialog));
             Assert.Equal("[1.0,2.0]", dialog.verionRangeStr);
+            dialog.Dispose();
+
+            // Round brackets bound the range as well, and are kept.
+            dialog = new VersionRangeDialog("(1.0,2.0)");
+            dialog.Show();
+            Assert.Equal(new[] { "1.0", "2.0" }, new[] { Plugins.Find<TextBox>(dialog, "textBox_MinVersion").Text, Plugins.Find<TextBox>(dialog, "textBox_MaxVersion").Text });
+            Plugins.Find<Button>(dialog, "button_OK").PerformClick();
+            Assert.Equal("(1.0,2.0)", dialog.verionRangeStr);
             dialog.Dispose();
         }
 
@@ -322,6 +337,11 @@ namespace RenviNor.Tests
             xml.Select(1, 4);
             Exec(VSConstants.VSStd97CmdID.Copy);
             Assert.Equal("?xml", Clipboard.GetText());
+            // With the focus on a field that is no text box, Copy takes the XML box's selection too.
+            this.Control<CheckBox>("checkBox_StartBundle").Focus();
+            xml.Select(1, 3);
+            Exec(VSConstants.VSStd97CmdID.Copy);
+            Assert.Equal("?xm", Clipboard.GetText());
             xml.Select(0, 0);
             xml.SelectedText = "<!-- note -->";
             commands[0].cmdID = (uint)VSConstants.VSStd97CmdID.Undo;

@@ -142,9 +142,9 @@ namespace RenviNor.ManifestEditor
                 }                
 
                 // Paths under the project are stored relative: with project path C:\p,
-                // C:\p\bin\a.dll becomes bin\a.dll once the leading separator is trimmed. The
-                // comparison is case-sensitive.
-                if (textBox_Path.Text.IndexOf(EditorPane.ProjectPath) == 0) // Project content
+                // C:\p\bin\a.dll becomes bin\a.dll once the leading separator is trimmed, while
+                // C:\p2\a.dll stays whole. The comparison is case-sensitive.
+                if (textBox_Path.Text.IndexOf(EditorPane.ProjectPath + Path.DirectorySeparatorChar) == 0) // Project content
                 {
                     ad.Path = textBox_Path.Text.Replace(EditorPane.ProjectPath, string.Empty).Trim(Path.DirectorySeparatorChar);
                     

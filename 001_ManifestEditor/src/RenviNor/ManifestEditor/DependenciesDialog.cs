@@ -213,7 +213,7 @@ namespace RenviNor.ManifestEditor
         private string GetVersionRangeString(ref DialogResult result, string versionRange)
         {
             // The current text is passed so the range dialog opens with the existing range.
-            VersionRangeDialog vrDialog = new VersionRangeDialog(versionRange);
+            using VersionRangeDialog vrDialog = new VersionRangeDialog(versionRange);
             result = vrDialog.ShowDialog();
             return vrDialog.verionRangeStr;
         }
@@ -311,9 +311,9 @@ namespace RenviNor.ManifestEditor
             {
                 // Matching needs both the bundle symbolic name and the assembly name to be equal
                 // ignoring case; the same bundle with a different assembly is not a duplicate. The
-                // dialog text is compared untrimmed, while saved values are trimmed.
-                if (string.Compare(dependencyData.BundleSymbolicName.ToUpper(), textBox_BundleSymbolicName.Text.ToUpper()) == 0
-                    && string.Compare(dependencyData.AssemblyName.ToUpper(), comboBox_AssemblyName.Text.ToUpper()) == 0)
+                // dialog text is compared trimmed, as saved values are.
+                if (string.Compare(dependencyData.BundleSymbolicName.ToUpper(), textBox_BundleSymbolicName.Text.Trim().ToUpper()) == 0
+                    && string.Compare(dependencyData.AssemblyName.ToUpper(), comboBox_AssemblyName.Text.Trim().ToUpper()) == 0)
                 {
                     errorProvider.SetError(textBox_BundleSymbolicName, Resources.STRING_ERROR_DEPENDENCIES_DIALOG_DENPENDENCY_INTHELIST);
                     errorProvider.SetError(comboBox_AssemblyName, Resources.STRING_ERROR_DEPENDENCIES_DIALOG_DENPENDENCY_INTHELIST);

@@ -519,11 +519,11 @@ namespace RenviNor.ManifestEditor
         {
             if (pguidCmdGroup == VSConstants.GUID_VSStandardCommandSet97)
             {
-                TextBoxBase focusedTextBox = this.textBox.Focused ? (TextBoxBase)this.textBox : this.GetFocusedTextBox();
+                TextBoxBase focusedTextBox = (TextBoxBase)this.GetFocusedTextBox() ?? this.textBox;
                 switch (nCmdID)
                 {
-                    // Copy, Cut, Paste and Select All go to the XML box when it has the focus,
-                    // else to the focused form text box. Undo and Redo always go to the XML box.
+                    // Copy, Cut, Paste and Select All go to the focused form text box, else to the
+                    // XML box. Undo and Redo always go to the XML box.
                     case (int)VSConstants.VSStd97CmdID.Copy:
                         focusedTextBox.Copy();
                         break;
@@ -973,9 +973,10 @@ namespace RenviNor.ManifestEditor
                 }
                 else
                 {
-                    // Forward, the caret stops one character before the end of the replacement.
-                    // Find moves it back one when the sequence ends.
-                    this.textBox.SelectionStart = this.textBox.SelectionStart - 1;
+                    // Forward, the caret stops one character before the end of the replacement,
+                    // but not before the start of the text. Find moves it back one when the
+                    // sequence ends.
+                    this.textBox.SelectionStart = Math.Max(this.textBox.SelectionStart - 1, 0);
                 }
 
                 this.currentSearchLocation = this.textBox.SelectionStart;
@@ -1131,9 +1132,9 @@ namespace RenviNor.ManifestEditor
             // uses on disk.
             MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(text));
             BundleData bundleData = null;
-            // A null result marks text that is not a valid manifest: the tabs are disabled
-            // and the error label is shown, while the forms keep their last values. An
-            // exception from parsing or SetUIData leaves the tabs and label as they were.
+            // A null result marks text that is not a valid manifest, and an exception from
+            // SetUIData text whose forms can't be filled: the tabs are disabled and the error
+            // label is shown, while the forms keep their last values.
             try
             {
                 bundleData = Utility.CreateBundleData(manifestPath, ms);
@@ -1151,6 +1152,8 @@ namespace RenviNor.ManifestEditor
             }
             catch (Exception)
             {
+                tabControl.Enabled = false;
+                label_Error.Visible = true;
             }
         }
 
@@ -1272,14 +1275,18 @@ namespace RenviNor.ManifestEditor
             // While isInitializing is true MarkDirty does nothing, so filling the controls below
             // does not regenerate the XML from half-filled forms.
             this.isInitializing = true;
+            try
+            {
+                this._data = data;
 
-            this._data = data;
+                this.InitDefaultData();
 
-            this.InitDefaultData();
-
-            this.SetVaulesToUI();
-
-            this.isInitializing = false;
+                this.SetVaulesToUI();
+            }
+            finally
+            {
+                this.isInitializing = false;
+            }
         }
         /// <summary>
         /// Reads the manifest from disk at manifestPath, not from the text buffer.
@@ -2178,8 +2185,8 @@ namespace RenviNor.ManifestEditor
                     focusedControlTree.Add(c);
                 }
             }
-            // With no focused control, this returns the last control visited, not null.
-            return result;
+            // With no focused control, this returns null.
+            return null;
         }
 
         /// <summary>
@@ -2351,7 +2358,7 @@ namespace RenviNor.ManifestEditor
 
         private string GetVersionRangeString(ref DialogResult result, string versionRange)
         {
-            VersionRangeDialog dialog = new VersionRangeDialog(versionRange);
+            using VersionRangeDialog dialog = new VersionRangeDialog(versionRange);
             result = dialog.ShowDialog();
             return dialog.verionRangeStr;
         }
@@ -2395,6 +2402,10 @@ namespace RenviNor.ManifestEditor
             g.DrawString(curTabPage.Text, tabFont, brush, (r.Size.Height - stringSize.Width) / 2, (r.Size.Width - stringSize.Height) / 2);
             // Later drawing must not inherit the rotation.
             g.ResetTransform();
+            brush.Dispose();
+            backgroundBrush.Dispose();
+            selectedBackBrush.Dispose();
+            tabFont.Dispose();
         }
 
         #endregion

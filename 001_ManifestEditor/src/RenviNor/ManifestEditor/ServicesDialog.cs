@@ -93,10 +93,9 @@ namespace RenviNor.ManifestEditor
             // with only one field equal is accepted.
             foreach (ServiceDataWrapper serviceData in _servicesList)
             {
-                // Compares the raw field text, untrimmed, while OK stores trimmed values, so
-                // surrounding spaces can let a duplicate through.
-                if (string.Compare(serviceData.Type.ToUpper(), comboBox_Type.Text.ToUpper()) == 0 &&
-                    string.Compare(serviceData.Interfaces.ToUpper(), textBox_Interface.Text.ToUpper()) == 0)
+                // Compares the field text trimmed, as OK stores it.
+                if (string.Compare(serviceData.Type.ToUpper(), comboBox_Type.Text.Trim().ToUpper()) == 0 &&
+                    string.Compare(serviceData.Interfaces.ToUpper(), textBox_Interface.Text.Trim().ToUpper()) == 0)
                 {
                     errorProvider.SetError(this.comboBox_Type,
                         Resources.STRING_ERROR_SERVICE_DIALOG_TYPE_INTERFACE_INTHELIST);

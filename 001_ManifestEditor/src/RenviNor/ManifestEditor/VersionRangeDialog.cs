@@ -17,6 +17,10 @@ namespace RenviNor.ManifestEditor
         /// </summary>
         bool isOKToClose = true;
         /// <summary>
+        /// the brackets of the range: square ones include their bound, round ones leave it out.
+        /// </summary>
+        string minBracket = "[", maxBracket = "]";
+        /// <summary>
         /// constructor VersionRangeDialog.
         /// </summary>
         public VersionRangeDialog()
@@ -61,11 +65,13 @@ namespace RenviNor.ManifestEditor
                 else//Versions Range
                 {
                      comboBox_Type.SelectedIndex = 2;
-                    // Only the first two parts are used; "[1.0,2.0]" gives min "1.0" and max "2.0"
-                    // once the brackets are removed.
+                    // Only the first two parts are used; "[1.0,2.0)" gives min "1.0" and max "2.0"
+                    // once the brackets are removed, and its brackets are kept for OK.
                     string[] str = this.verionRangeStr.Split(',');
-                    this.textBox_MinVersion.Text = str[0].TrimStart('[');
-                    this.textBox_MaxVersion.Text = str[1].TrimEnd(']');
+                    this.minBracket = str[0].StartsWith("(") ? "(" : "[";
+                    this.maxBracket = str[1].EndsWith(")") ? ")" : "]";
+                    this.textBox_MinVersion.Text = str[0].TrimStart('[', '(');
+                    this.textBox_MaxVersion.Text = str[1].TrimEnd(']', ')');
                 }
             }
             else
@@ -108,8 +114,8 @@ namespace RenviNor.ManifestEditor
                         && IsValidatedVersionRange(minVer, maxVer))
                     {
                         // Produces the bracketed form the range constructor parses back, e.g.
-                        // "[1.0,2.0]".
-                        this.verionRangeStr = "[" + AddSuffixToVersionStr(minVer.ToString()) + "," + AddSuffixToVersionStr(maxVer.ToString()) + "]";
+                        // "[1.0,2.0]", with the brackets the range was opened with.
+                        this.verionRangeStr = this.minBracket + AddSuffixToVersionStr(minVer.ToString()) + "," + AddSuffixToVersionStr(maxVer.ToString()) + this.maxBracket;
                     }
                     else
                         this.isOKToClose = false;

@@ -61,7 +61,8 @@ namespace RenviNor.ManifestEditor.Commands
                 solutionDir = Path.GetDirectoryName(project.FullName);
                 projName = project.Name;
 
-                new DeployBundleWizard(solutionDir, projName).ShowDialog();
+                using DeployBundleWizard wizard = new DeployBundleWizard(solutionDir, projName);
+                wizard.ShowDialog();
             }
         }
 

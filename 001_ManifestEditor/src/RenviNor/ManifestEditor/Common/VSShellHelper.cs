@@ -28,6 +28,10 @@ namespace RenviNor.ManifestEditor.Common
             if(monitorSelection.GetCurrentSelection(out ppHier, out pitemid, out ppMIS, out ppSC) != VSConstants.S_OK)
                 return null;
 
+            // The selection container comes AddRef'd as well, and isn't used.
+            if(ppSC != IntPtr.Zero)
+                System.Runtime.InteropServices.Marshal.Release(ppSC);
+
             if(ppHier == IntPtr.Zero)
                 return null;
 

@@ -177,16 +177,16 @@ namespace RenviNor.ManifestEditor.ToolWindows
                 }
             }
 
-            // The +1 also drops the separator, e.g. RootPath "C:\proj" (7 chars) turns
-            // "C:\proj\bin\a.dll" into "bin\a.dll".
-            int rootLength = RootPath.Length + 1;
-            ZipOutputStream zipStream = new ZipOutputStream(File.Create(outputPath));
+            // The +1 also drops the separator, e.g. RootPath "C:\proj" (7 chars) or "C:\proj\"
+            // turns "C:\proj\bin\a.dll" into "bin\a.dll"; entries name it "bin/a.dll".
+            int rootLength = RootPath.TrimEnd(Path.DirectorySeparatorChar).Length + 1;
+            using ZipOutputStream zipStream = new ZipOutputStream(File.Create(outputPath));
             // 9 is SharpZipLib's highest compression level.
             zipStream.SetLevel(9);
 
             foreach(string entryPath in entryPaths)
             {
-                ZipEntry entry = new ZipEntry(entryPath.Remove(0, rootLength));
+                ZipEntry entry = new ZipEntry(entryPath.Remove(0, rootLength).Replace(Path.DirectorySeparatorChar, '/'));
                 zipStream.PutNextEntry(entry);
 
                 if(!entryPath.EndsWith("/"))

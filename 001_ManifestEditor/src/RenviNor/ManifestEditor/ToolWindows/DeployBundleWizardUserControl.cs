@@ -542,7 +542,7 @@ namespace RenviNor.ManifestEditor.ToolWindows
 
         private void SelectFileButton_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog d = new FolderBrowserDialog();
+            using FolderBrowserDialog d = new FolderBrowserDialog();
             d.ShowNewFolderButton = true;
             d.SelectedPath = this.CurrentProjectDirectory;
             if (d.ShowDialog(this) == DialogResult.OK)
