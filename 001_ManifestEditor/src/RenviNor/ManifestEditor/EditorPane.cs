@@ -1132,9 +1132,9 @@ namespace RenviNor.ManifestEditor
             // uses on disk.
             MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(text));
             BundleData bundleData = null;
-            // A null result marks text that is not a valid manifest, and an exception from
-            // SetUIData text whose forms can't be filled: the tabs are disabled and the error
-            // label is shown, while the forms keep their last values.
+            // A null result marks text that is not a valid manifest, and an exception text
+            // whose forms can't be filled: either way the tabs are disabled and the error label
+            // is shown, while the forms keep their last values.
             try
             {
                 bundleData = Utility.CreateBundleData(manifestPath, ms);
