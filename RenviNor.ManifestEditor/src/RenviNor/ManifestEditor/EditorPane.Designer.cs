@@ -87,7 +87,7 @@ namespace RenviNor.ManifestEditor
         private Label label_Error;
         private ComboBox comboBox_BundleType;
         private Label label_BundleType;
-        private Label label1;
+        private Label label_splitterLine_BundleType;
         private Button button_HostBundleVersionRangeEdit;
         private SplitContainer splitContainer_Generation;
         private SplitContainer splitContainer_Runtime;
@@ -135,7 +135,7 @@ namespace RenviNor.ManifestEditor
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
             this.splitContainer_Generation = new System.Windows.Forms.SplitContainer();
-            this.label1 = new System.Windows.Forms.Label();
+            this.label_splitterLine_BundleType = new System.Windows.Forms.Label();
             this.label_BundleType = new System.Windows.Forms.Label();
             this.comboBox_BundleType = new System.Windows.Forms.ComboBox();
             this.button_HostBundleVersionRangeEdit = new System.Windows.Forms.Button();
@@ -267,7 +267,7 @@ namespace RenviNor.ManifestEditor
             // 
             // splitContainer_Generation.Panel1
             // 
-            this.splitContainer_Generation.Panel1.Controls.Add(this.label1);
+            this.splitContainer_Generation.Panel1.Controls.Add(this.label_splitterLine_BundleType);
             this.splitContainer_Generation.Panel1.Controls.Add(this.label_BundleType);
             this.splitContainer_Generation.Panel1.Controls.Add(this.comboBox_BundleType);
             // 
@@ -307,10 +307,10 @@ namespace RenviNor.ManifestEditor
             this.splitContainer_Generation.Panel2.Controls.Add(this.label_BundleDocumentLocation);
             this.splitContainer_Generation.Panel2.Controls.Add(this.label_BundleManifestVersion);
             // 
-            // label1
+            // label_splitterLine_BundleType
             // 
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.Name = "label1";
+            resources.ApplyResources(this.label_splitterLine_BundleType, "label_splitterLine_BundleType");
+            this.label_splitterLine_BundleType.Name = "label_splitterLine_BundleType";
             // 
             // label_BundleType
             // 

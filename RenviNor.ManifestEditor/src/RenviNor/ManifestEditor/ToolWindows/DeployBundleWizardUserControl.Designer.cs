@@ -14,7 +14,7 @@ namespace RenviNor.ManifestEditor.ToolWindows
         private Wizard DeployWizard;
         private WizardPage WizardPage3DeployOptions;
         private WizardPage WizardPage1FileFilters;
-        private TextBox textBox1;
+        private TextBox WelcomeTitleTextBox;
         private CheckBox IncludeSourceCheckBox;
         private CheckBox IncludeManifestCheckBox;
         private CheckBox IncludePersistFileCheckBox;
@@ -28,30 +28,30 @@ namespace RenviNor.ManifestEditor.ToolWindows
         private CheckBox IncludeSNKCheckBox;
         private CheckBox IncludeEDMXCheckBox;
         private CheckBox IncludeDllFileCheckBox;
-        private TextBox textBox3;
+        private TextBox OptionTitleTextBox;
         private WizardPage WizardPage2ResultFileTree;
         private TreeView FilesTreeView;
-        private TextBox textBox2;
+        private TextBox TreeTitleTextBox;
         private CheckBox IncludeASPXCheckBox;
-        private CheckBox checkBox2;
-        private CheckBox checkBox1;
+        private CheckBox IncludeCSHTMLCheckBox;
+        private CheckBox IncludeASHXCheckBox;
         private CheckBox IncludeUserCheckBox;
         private WizardPage WizardPage4Summary;
-        private TextBox textBox4;
+        private TextBox ResultTitleTextBox;
         private Panel DeployOptionsPanel;
         private TextBox BundleFileNameTextBox;
-        private Label label6;
+        private Label FileNameLabel;
         private Panel AccountPanel;
         private ComboBox BundleCategoryComboBox;
-        private Label label5;
+        private Label CategoryNameLabel;
         private ComboBox ProjectComboBox;
-        private Label label4;
-        private Label label3;
+        private Label ProjectNameLabel;
+        private Label LoginFirstLabel;
         private Button LoginButton;
         private TextBox PasswordTextBox;
-        private Label label2;
+        private Label PasswordLabel;
         private TextBox UserNameTextBox;
-        private Label label1;
+        private Label UserNameLabel;
         private RadioButton DeployRepositoryRadioButton;
         private Panel LocalFilePanel;
         private Button SelectFileButton;
@@ -62,26 +62,26 @@ namespace RenviNor.ManifestEditor.ToolWindows
         private TextBox ResultTextBox;
         private Label ProgressLabel2;
         private CheckBox AutoIncrementVersionCheckBox;
-        private CheckBox checkBox3;
-        private LinkLabel RegisteLlinkLabel;
+        private CheckBox IncludeSettingsCheckBox;
+        private LinkLabel RegisterLinkLabel;
         private CheckBox IncludeCDCheckBox;
         private CheckBox IncludeZipCheckBox;
         private CheckBox IncludeTxtCheckBox;
         private LinkLabel MyProjectsLinkLabel;
         private LinkLabel iOpenWorksLinkLabel;
-        private CheckBox checkBox4;
-        private CheckBox checkBox9;
-        private CheckBox checkBox8;
-        private CheckBox checkBox7;
-        private CheckBox checkBox6;
-        private CheckBox checkBox5;
+        private CheckBox IncludeXAMLCheckBox;
+        private CheckBox IncludeMvcWebExtensionCheckBox;
+        private CheckBox IncludeWebExtensionCheckBox;
+        private CheckBox IncludeBundleRepositoryCheckBox;
+        private CheckBox IncludeBootstrapperCheckBox;
+        private CheckBox IncludeOSGiCheckBox;
         private CheckBox IncludeDSCheckBox;
-        private CheckBox checkBox10;
-        private CheckBox checkBox13;
-        private CheckBox checkBox12;
-        private CheckBox checkBox11;
-        private CheckBox checkBox15;
-        private CheckBox checkBox14;
+        private CheckBox IncludeConfigCheckBox;
+        private CheckBox IncludeHtmlCheckBox;
+        private CheckBox IncludeJSCheckBox;
+        private CheckBox IncludeCSSCheckBox;
+        private CheckBox IncludeJPGCheckBox;
+        private CheckBox IncludePNGCheckBox;
 
         #endregion
 
@@ -106,21 +106,21 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.ProgressTimer = new Timer(this.components);
             this.DeployWizard = new Wizard();
             this.WizardPage1FileFilters = new WizardPage();
-            this.checkBox10 = new CheckBox();
-            this.checkBox9 = new CheckBox();
-            this.checkBox8 = new CheckBox();
-            this.checkBox7 = new CheckBox();
-            this.checkBox6 = new CheckBox();
-            this.checkBox5 = new CheckBox();
-            this.checkBox4 = new CheckBox();
+            this.IncludeConfigCheckBox = new CheckBox();
+            this.IncludeMvcWebExtensionCheckBox = new CheckBox();
+            this.IncludeWebExtensionCheckBox = new CheckBox();
+            this.IncludeBundleRepositoryCheckBox = new CheckBox();
+            this.IncludeBootstrapperCheckBox = new CheckBox();
+            this.IncludeOSGiCheckBox = new CheckBox();
+            this.IncludeXAMLCheckBox = new CheckBox();
             this.IncludeDSCheckBox = new CheckBox();
             this.IncludeCDCheckBox = new CheckBox();
             this.IncludeZipCheckBox = new CheckBox();
             this.IncludeTxtCheckBox = new CheckBox();
-            this.checkBox3 = new CheckBox();
+            this.IncludeSettingsCheckBox = new CheckBox();
             this.IncludeUserCheckBox = new CheckBox();
-            this.checkBox2 = new CheckBox();
-            this.checkBox1 = new CheckBox();
+            this.IncludeCSHTMLCheckBox = new CheckBox();
+            this.IncludeASHXCheckBox = new CheckBox();
             this.IncludeASPXCheckBox = new CheckBox();
             this.IncludeDllFileCheckBox = new CheckBox();
             this.IncludeEDMXCheckBox = new CheckBox();
@@ -135,45 +135,45 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.IncludeSNKCheckBox = new CheckBox();
             this.IncludeSourceCheckBox = new CheckBox();
             this.IncludeManifestCheckBox = new CheckBox();
-            this.textBox1 = new TextBox();
+            this.WelcomeTitleTextBox = new TextBox();
             this.WizardPage4Summary = new WizardPage();
             this.ResultTextBox = new TextBox();
             this.ProgressLabel2 = new Label();
-            this.textBox4 = new TextBox();
+            this.ResultTitleTextBox = new TextBox();
             this.WizardPage3DeployOptions = new WizardPage();
             this.DeployOptionsPanel = new Panel();
             this.AutoIncrementVersionCheckBox = new CheckBox();
             this.BundleFileNameTextBox = new TextBox();
-            this.label6 = new Label();
+            this.FileNameLabel = new Label();
             this.AccountPanel = new Panel();
             this.iOpenWorksLinkLabel = new LinkLabel();
             this.MyProjectsLinkLabel = new LinkLabel();
-            this.RegisteLlinkLabel = new LinkLabel();
+            this.RegisterLinkLabel = new LinkLabel();
             this.BundleCategoryComboBox = new ComboBox();
-            this.label5 = new Label();
+            this.CategoryNameLabel = new Label();
             this.ProjectComboBox = new ComboBox();
-            this.label4 = new Label();
-            this.label3 = new Label();
+            this.ProjectNameLabel = new Label();
+            this.LoginFirstLabel = new Label();
             this.LoginButton = new Button();
             this.PasswordTextBox = new TextBox();
-            this.label2 = new Label();
+            this.PasswordLabel = new Label();
             this.UserNameTextBox = new TextBox();
-            this.label1 = new Label();
+            this.UserNameLabel = new Label();
             this.DeployRepositoryRadioButton = new RadioButton();
             this.LocalFilePanel = new Panel();
             this.SelectFileButton = new Button();
             this.LocalFileTextBox = new TextBox();
             this.DeployLocalRadioButton = new RadioButton();
             this.ProgressLabel = new Label();
-            this.textBox3 = new TextBox();
+            this.OptionTitleTextBox = new TextBox();
             this.WizardPage2ResultFileTree = new WizardPage();
             this.FilesTreeView = new TreeView();
-            this.textBox2 = new TextBox();
-            this.checkBox11 = new System.Windows.Forms.CheckBox();
-            this.checkBox12 = new System.Windows.Forms.CheckBox();
-            this.checkBox13 = new System.Windows.Forms.CheckBox();
-            this.checkBox14 = new System.Windows.Forms.CheckBox();
-            this.checkBox15 = new System.Windows.Forms.CheckBox();
+            this.TreeTitleTextBox = new TextBox();
+            this.IncludeCSSCheckBox = new System.Windows.Forms.CheckBox();
+            this.IncludeJSCheckBox = new System.Windows.Forms.CheckBox();
+            this.IncludeHtmlCheckBox = new System.Windows.Forms.CheckBox();
+            this.IncludePNGCheckBox = new System.Windows.Forms.CheckBox();
+            this.IncludeJPGCheckBox = new System.Windows.Forms.CheckBox();
             this.DeployWizard.SuspendLayout();
             this.WizardPage1FileFilters.SuspendLayout();
             this.WizardPage4Summary.SuspendLayout();
@@ -209,26 +209,26 @@ namespace RenviNor.ManifestEditor.ToolWindows
             // 
             // WizardPage1FileFilters
             // 
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox15);
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox14);
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox13);
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox12);
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox11);
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox10);
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox9);
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox8);
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox7);
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox6);
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox5);
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox4);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludeJPGCheckBox);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludePNGCheckBox);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludeHtmlCheckBox);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludeJSCheckBox);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludeCSSCheckBox);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludeConfigCheckBox);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludeMvcWebExtensionCheckBox);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludeWebExtensionCheckBox);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludeBundleRepositoryCheckBox);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludeBootstrapperCheckBox);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludeOSGiCheckBox);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludeXAMLCheckBox);
             this.WizardPage1FileFilters.Controls.Add(this.IncludeDSCheckBox);
             this.WizardPage1FileFilters.Controls.Add(this.IncludeCDCheckBox);
             this.WizardPage1FileFilters.Controls.Add(this.IncludeZipCheckBox);
             this.WizardPage1FileFilters.Controls.Add(this.IncludeTxtCheckBox);
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox3);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludeSettingsCheckBox);
             this.WizardPage1FileFilters.Controls.Add(this.IncludeUserCheckBox);
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox2);
-            this.WizardPage1FileFilters.Controls.Add(this.checkBox1);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludeCSHTMLCheckBox);
+            this.WizardPage1FileFilters.Controls.Add(this.IncludeASHXCheckBox);
             this.WizardPage1FileFilters.Controls.Add(this.IncludeASPXCheckBox);
             this.WizardPage1FileFilters.Controls.Add(this.IncludeDllFileCheckBox);
             this.WizardPage1FileFilters.Controls.Add(this.IncludeEDMXCheckBox);
@@ -243,7 +243,7 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.WizardPage1FileFilters.Controls.Add(this.IncludeSNKCheckBox);
             this.WizardPage1FileFilters.Controls.Add(this.IncludeSourceCheckBox);
             this.WizardPage1FileFilters.Controls.Add(this.IncludeManifestCheckBox);
-            this.WizardPage1FileFilters.Controls.Add(this.textBox1);
+            this.WizardPage1FileFilters.Controls.Add(this.WelcomeTitleTextBox);
             this.WizardPage1FileFilters.Dock = DockStyle.Fill;
             this.WizardPage1FileFilters.IsFinishPage = false;
             this.WizardPage1FileFilters.Location = new Point(0, 0);
@@ -252,88 +252,88 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.WizardPage1FileFilters.TabIndex = 1;
             this.WizardPage1FileFilters.CloseFromNext += new PageEventHandler(this.WizardPage1FileFilters_CloseFromNext);
             // 
-            // checkBox10
+            // IncludeConfigCheckBox
             // 
-            this.checkBox10.AutoSize = true;
-            this.checkBox10.Location = new System.Drawing.Point(23, 166);
-            this.checkBox10.Name = "checkBox10";
-            this.checkBox10.Size = new System.Drawing.Size(144, 17);
-            this.checkBox10.TabIndex = 281;
-            this.checkBox10.Tag = "*.config";
-            this.checkBox10.Text = "包含Config文件*.config";
-            this.checkBox10.UseVisualStyleBackColor = true;
+            this.IncludeConfigCheckBox.AutoSize = true;
+            this.IncludeConfigCheckBox.Location = new System.Drawing.Point(23, 166);
+            this.IncludeConfigCheckBox.Name = "IncludeConfigCheckBox";
+            this.IncludeConfigCheckBox.Size = new System.Drawing.Size(144, 17);
+            this.IncludeConfigCheckBox.TabIndex = 281;
+            this.IncludeConfigCheckBox.Tag = "*.config";
+            this.IncludeConfigCheckBox.Text = "包含Config文件*.config";
+            this.IncludeConfigCheckBox.UseVisualStyleBackColor = true;
             // 
-            // checkBox9
+            // IncludeMvcWebExtensionCheckBox
             // 
-            this.checkBox9.AutoSize = true;
-            this.checkBox9.Location = new System.Drawing.Point(401, 277);
-            this.checkBox9.Name = "checkBox9";
-            this.checkBox9.Size = new System.Drawing.Size(202, 17);
-            this.checkBox9.TabIndex = 260;
-            this.checkBox9.Tag = "RenviNor.OSGi.MvcWebExtension.dll";
-            this.checkBox9.Text = "包含RenviNor.OSGi.MvcWebExtension";
-            this.checkBox9.UseVisualStyleBackColor = true;
-            this.checkBox9.Visible = false;
+            this.IncludeMvcWebExtensionCheckBox.AutoSize = true;
+            this.IncludeMvcWebExtensionCheckBox.Location = new System.Drawing.Point(401, 277);
+            this.IncludeMvcWebExtensionCheckBox.Name = "IncludeMvcWebExtensionCheckBox";
+            this.IncludeMvcWebExtensionCheckBox.Size = new System.Drawing.Size(202, 17);
+            this.IncludeMvcWebExtensionCheckBox.TabIndex = 260;
+            this.IncludeMvcWebExtensionCheckBox.Tag = "RenviNor.OSGi.MvcWebExtension.dll";
+            this.IncludeMvcWebExtensionCheckBox.Text = "包含RenviNor.OSGi.MvcWebExtension";
+            this.IncludeMvcWebExtensionCheckBox.UseVisualStyleBackColor = true;
+            this.IncludeMvcWebExtensionCheckBox.Visible = false;
             // 
-            // checkBox8
+            // IncludeWebExtensionCheckBox
             // 
-            this.checkBox8.AutoSize = true;
-            this.checkBox8.Location = new System.Drawing.Point(401, 260);
-            this.checkBox8.Name = "checkBox8";
-            this.checkBox8.Size = new System.Drawing.Size(183, 17);
-            this.checkBox8.TabIndex = 250;
-            this.checkBox8.Tag = "RenviNor.OSGi.WebExtension.dll";
-            this.checkBox8.Text = "包含RenviNor.OSGi.WebExtension";
-            this.checkBox8.UseVisualStyleBackColor = true;
-            this.checkBox8.Visible = false;
+            this.IncludeWebExtensionCheckBox.AutoSize = true;
+            this.IncludeWebExtensionCheckBox.Location = new System.Drawing.Point(401, 260);
+            this.IncludeWebExtensionCheckBox.Name = "IncludeWebExtensionCheckBox";
+            this.IncludeWebExtensionCheckBox.Size = new System.Drawing.Size(183, 17);
+            this.IncludeWebExtensionCheckBox.TabIndex = 250;
+            this.IncludeWebExtensionCheckBox.Tag = "RenviNor.OSGi.WebExtension.dll";
+            this.IncludeWebExtensionCheckBox.Text = "包含RenviNor.OSGi.WebExtension";
+            this.IncludeWebExtensionCheckBox.UseVisualStyleBackColor = true;
+            this.IncludeWebExtensionCheckBox.Visible = false;
             // 
-            // checkBox7
+            // IncludeBundleRepositoryCheckBox
             // 
-            this.checkBox7.AutoSize = true;
-            this.checkBox7.Location = new System.Drawing.Point(401, 311);
-            this.checkBox7.Name = "checkBox7";
-            this.checkBox7.Size = new System.Drawing.Size(196, 17);
-            this.checkBox7.TabIndex = 280;
-            this.checkBox7.Tag = "RenviNor.iOpenWorks.BundleRepository.dll";
-            this.checkBox7.Text = "包含iOpenWorks.BundleRepository";
-            this.checkBox7.UseVisualStyleBackColor = true;
-            this.checkBox7.Visible = false;
+            this.IncludeBundleRepositoryCheckBox.AutoSize = true;
+            this.IncludeBundleRepositoryCheckBox.Location = new System.Drawing.Point(401, 311);
+            this.IncludeBundleRepositoryCheckBox.Name = "IncludeBundleRepositoryCheckBox";
+            this.IncludeBundleRepositoryCheckBox.Size = new System.Drawing.Size(196, 17);
+            this.IncludeBundleRepositoryCheckBox.TabIndex = 280;
+            this.IncludeBundleRepositoryCheckBox.Tag = "RenviNor.iOpenWorks.BundleRepository.dll";
+            this.IncludeBundleRepositoryCheckBox.Text = "包含iOpenWorks.BundleRepository";
+            this.IncludeBundleRepositoryCheckBox.UseVisualStyleBackColor = true;
+            this.IncludeBundleRepositoryCheckBox.Visible = false;
             // 
-            // checkBox6
+            // IncludeBootstrapperCheckBox
             // 
-            this.checkBox6.AutoSize = true;
-            this.checkBox6.Location = new System.Drawing.Point(401, 294);
-            this.checkBox6.Name = "checkBox6";
-            this.checkBox6.Size = new System.Drawing.Size(175, 17);
-            this.checkBox6.TabIndex = 270;
-            this.checkBox6.Tag = "RenviNor.iOpenWorks.Bootstrapper.dll";
-            this.checkBox6.Text = "包含iOpenWorks.Bootstrapper";
-            this.checkBox6.UseVisualStyleBackColor = true;
-            this.checkBox6.Visible = false;
+            this.IncludeBootstrapperCheckBox.AutoSize = true;
+            this.IncludeBootstrapperCheckBox.Location = new System.Drawing.Point(401, 294);
+            this.IncludeBootstrapperCheckBox.Name = "IncludeBootstrapperCheckBox";
+            this.IncludeBootstrapperCheckBox.Size = new System.Drawing.Size(175, 17);
+            this.IncludeBootstrapperCheckBox.TabIndex = 270;
+            this.IncludeBootstrapperCheckBox.Tag = "RenviNor.iOpenWorks.Bootstrapper.dll";
+            this.IncludeBootstrapperCheckBox.Text = "包含iOpenWorks.Bootstrapper";
+            this.IncludeBootstrapperCheckBox.UseVisualStyleBackColor = true;
+            this.IncludeBootstrapperCheckBox.Visible = false;
             // 
-            // checkBox5
+            // IncludeOSGiCheckBox
             // 
-            this.checkBox5.AutoSize = true;
-            this.checkBox5.Location = new System.Drawing.Point(401, 244);
-            this.checkBox5.Name = "checkBox5";
-            this.checkBox5.Size = new System.Drawing.Size(110, 17);
-            this.checkBox5.TabIndex = 240;
-            this.checkBox5.Tag = "RenviNor.OSGi.dll";
-            this.checkBox5.Text = "包含RenviNor.OSGi";
-            this.checkBox5.UseVisualStyleBackColor = true;
-            this.checkBox5.Visible = false;
+            this.IncludeOSGiCheckBox.AutoSize = true;
+            this.IncludeOSGiCheckBox.Location = new System.Drawing.Point(401, 244);
+            this.IncludeOSGiCheckBox.Name = "IncludeOSGiCheckBox";
+            this.IncludeOSGiCheckBox.Size = new System.Drawing.Size(110, 17);
+            this.IncludeOSGiCheckBox.TabIndex = 240;
+            this.IncludeOSGiCheckBox.Tag = "RenviNor.OSGi.dll";
+            this.IncludeOSGiCheckBox.Text = "包含RenviNor.OSGi";
+            this.IncludeOSGiCheckBox.UseVisualStyleBackColor = true;
+            this.IncludeOSGiCheckBox.Visible = false;
             // 
-            // checkBox4
+            // IncludeXAMLCheckBox
             // 
-            this.checkBox4.AutoSize = true;
-            this.checkBox4.Location = new System.Drawing.Point(401, 40);
-            this.checkBox4.Name = "checkBox4";
-            this.checkBox4.Size = new System.Drawing.Size(132, 17);
-            this.checkBox4.TabIndex = 120;
-            this.checkBox4.Tag = "*.xaml";
-            this.checkBox4.Text = "包含XAML文件*.xaml";
-            this.checkBox4.UseVisualStyleBackColor = true;
-            this.checkBox4.Visible = false;
+            this.IncludeXAMLCheckBox.AutoSize = true;
+            this.IncludeXAMLCheckBox.Location = new System.Drawing.Point(401, 40);
+            this.IncludeXAMLCheckBox.Name = "IncludeXAMLCheckBox";
+            this.IncludeXAMLCheckBox.Size = new System.Drawing.Size(132, 17);
+            this.IncludeXAMLCheckBox.TabIndex = 120;
+            this.IncludeXAMLCheckBox.Tag = "*.xaml";
+            this.IncludeXAMLCheckBox.Text = "包含XAML文件*.xaml";
+            this.IncludeXAMLCheckBox.UseVisualStyleBackColor = true;
+            this.IncludeXAMLCheckBox.Visible = false;
             // 
             // IncludeDSCheckBox
             // 
@@ -383,17 +383,17 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.IncludeTxtCheckBox.UseVisualStyleBackColor = true;
             this.IncludeTxtCheckBox.Visible = false;
             // 
-            // checkBox3
+            // IncludeSettingsCheckBox
             // 
-            this.checkBox3.AutoSize = true;
-            this.checkBox3.Location = new System.Drawing.Point(401, 126);
-            this.checkBox3.Name = "checkBox3";
-            this.checkBox3.Size = new System.Drawing.Size(146, 17);
-            this.checkBox3.TabIndex = 170;
-            this.checkBox3.Tag = "*.settings";
-            this.checkBox3.Text = "包含设置文件*.settings";
-            this.checkBox3.UseVisualStyleBackColor = true;
-            this.checkBox3.Visible = false;
+            this.IncludeSettingsCheckBox.AutoSize = true;
+            this.IncludeSettingsCheckBox.Location = new System.Drawing.Point(401, 126);
+            this.IncludeSettingsCheckBox.Name = "IncludeSettingsCheckBox";
+            this.IncludeSettingsCheckBox.Size = new System.Drawing.Size(146, 17);
+            this.IncludeSettingsCheckBox.TabIndex = 170;
+            this.IncludeSettingsCheckBox.Tag = "*.settings";
+            this.IncludeSettingsCheckBox.Text = "包含设置文件*.settings";
+            this.IncludeSettingsCheckBox.UseVisualStyleBackColor = true;
+            this.IncludeSettingsCheckBox.Visible = false;
             // 
             // IncludeUserCheckBox
             // 
@@ -407,29 +407,29 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.IncludeUserCheckBox.UseVisualStyleBackColor = true;
             this.IncludeUserCheckBox.Visible = false;
             // 
-            // checkBox2
+            // IncludeCSHTMLCheckBox
             // 
-            this.checkBox2.AutoSize = true;
-            this.checkBox2.Location = new System.Drawing.Point(220, 119);
-            this.checkBox2.Name = "checkBox2";
-            this.checkBox2.Size = new System.Drawing.Size(153, 17);
-            this.checkBox2.TabIndex = 50;
-            this.checkBox2.Tag = "*.cshtml";
-            this.checkBox2.Text = "包含CSHTML文件*.cshtml";
-            this.checkBox2.UseVisualStyleBackColor = true;
-            this.checkBox2.Visible = false;
+            this.IncludeCSHTMLCheckBox.AutoSize = true;
+            this.IncludeCSHTMLCheckBox.Location = new System.Drawing.Point(220, 119);
+            this.IncludeCSHTMLCheckBox.Name = "IncludeCSHTMLCheckBox";
+            this.IncludeCSHTMLCheckBox.Size = new System.Drawing.Size(153, 17);
+            this.IncludeCSHTMLCheckBox.TabIndex = 50;
+            this.IncludeCSHTMLCheckBox.Tag = "*.cshtml";
+            this.IncludeCSHTMLCheckBox.Text = "包含CSHTML文件*.cshtml";
+            this.IncludeCSHTMLCheckBox.UseVisualStyleBackColor = true;
+            this.IncludeCSHTMLCheckBox.Visible = false;
             // 
-            // checkBox1
+            // IncludeASHXCheckBox
             // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new System.Drawing.Point(220, 102);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Size = new System.Drawing.Size(133, 17);
-            this.checkBox1.TabIndex = 40;
-            this.checkBox1.Tag = "*.ashx";
-            this.checkBox1.Text = "包含ASHX文件*.ashx";
-            this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.Visible = false;
+            this.IncludeASHXCheckBox.AutoSize = true;
+            this.IncludeASHXCheckBox.Location = new System.Drawing.Point(220, 102);
+            this.IncludeASHXCheckBox.Name = "IncludeASHXCheckBox";
+            this.IncludeASHXCheckBox.Size = new System.Drawing.Size(133, 17);
+            this.IncludeASHXCheckBox.TabIndex = 40;
+            this.IncludeASHXCheckBox.Tag = "*.ashx";
+            this.IncludeASHXCheckBox.Text = "包含ASHX文件*.ashx";
+            this.IncludeASHXCheckBox.UseVisualStyleBackColor = true;
+            this.IncludeASHXCheckBox.Visible = false;
             // 
             // IncludeASPXCheckBox
             // 
@@ -601,26 +601,26 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.IncludeManifestCheckBox.Text = "包含Manifest.xml文件";
             this.IncludeManifestCheckBox.UseVisualStyleBackColor = true;
             // 
-            // textBox1
+            // WelcomeTitleTextBox
             // 
-            this.textBox1.BackColor = SystemColors.ControlLightLight;
-            this.textBox1.BorderStyle = BorderStyle.None;
-            this.textBox1.Cursor = Cursors.Default;
-            this.textBox1.Dock = DockStyle.Top;
-            this.textBox1.Enabled = false;
-            this.textBox1.Location = new Point(0, 0);
-            this.textBox1.Multiline = true;
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ReadOnly = true;
-            this.textBox1.Size = new Size(614, 44);
-            this.textBox1.TabIndex = 0;
-            this.textBox1.Text = "欢迎使用插件发布向导。该向导用于将插件项目打包成插件部署文件，保存本地或者直接发布到插件仓库。\r\n\r\n您可以通过文件/文件夹过滤选择来选择部署的插件包含的文件或者目录。";
+            this.WelcomeTitleTextBox.BackColor = SystemColors.ControlLightLight;
+            this.WelcomeTitleTextBox.BorderStyle = BorderStyle.None;
+            this.WelcomeTitleTextBox.Cursor = Cursors.Default;
+            this.WelcomeTitleTextBox.Dock = DockStyle.Top;
+            this.WelcomeTitleTextBox.Enabled = false;
+            this.WelcomeTitleTextBox.Location = new Point(0, 0);
+            this.WelcomeTitleTextBox.Multiline = true;
+            this.WelcomeTitleTextBox.Name = "WelcomeTitleTextBox";
+            this.WelcomeTitleTextBox.ReadOnly = true;
+            this.WelcomeTitleTextBox.Size = new Size(614, 44);
+            this.WelcomeTitleTextBox.TabIndex = 0;
+            this.WelcomeTitleTextBox.Text = "欢迎使用插件发布向导。该向导用于将插件项目打包成插件部署文件，保存本地或者直接发布到插件仓库。\r\n\r\n您可以通过文件/文件夹过滤选择来选择部署的插件包含的文件或者目录。";
             // 
             // WizardPage4Summary
             // 
             this.WizardPage4Summary.Controls.Add(this.ResultTextBox);
             this.WizardPage4Summary.Controls.Add(this.ProgressLabel2);
-            this.WizardPage4Summary.Controls.Add(this.textBox4);
+            this.WizardPage4Summary.Controls.Add(this.ResultTitleTextBox);
             this.WizardPage4Summary.Dock = DockStyle.Fill;
             this.WizardPage4Summary.IsFinishPage = true;
             this.WizardPage4Summary.Location = new Point(0, 0);
@@ -651,26 +651,26 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.ProgressLabel2.Size = new Size(0, 16);
             this.ProgressLabel2.TabIndex = 4;
             // 
-            // textBox4
+            // ResultTitleTextBox
             // 
-            this.textBox4.BackColor = SystemColors.ControlLightLight;
-            this.textBox4.BorderStyle = BorderStyle.None;
-            this.textBox4.Cursor = Cursors.Default;
-            this.textBox4.Dock = DockStyle.Top;
-            this.textBox4.Enabled = false;
-            this.textBox4.Location = new Point(0, 0);
-            this.textBox4.Multiline = true;
-            this.textBox4.Name = "textBox4";
-            this.textBox4.ReadOnly = true;
-            this.textBox4.Size = new Size(614, 44);
-            this.textBox4.TabIndex = 3;
-            this.textBox4.Text = "以下是插件部署结果，您可以在该页面详细浏览部署的插件包含的文件，点击“完成”按钮进行最终部署。";
+            this.ResultTitleTextBox.BackColor = SystemColors.ControlLightLight;
+            this.ResultTitleTextBox.BorderStyle = BorderStyle.None;
+            this.ResultTitleTextBox.Cursor = Cursors.Default;
+            this.ResultTitleTextBox.Dock = DockStyle.Top;
+            this.ResultTitleTextBox.Enabled = false;
+            this.ResultTitleTextBox.Location = new Point(0, 0);
+            this.ResultTitleTextBox.Multiline = true;
+            this.ResultTitleTextBox.Name = "ResultTitleTextBox";
+            this.ResultTitleTextBox.ReadOnly = true;
+            this.ResultTitleTextBox.Size = new Size(614, 44);
+            this.ResultTitleTextBox.TabIndex = 3;
+            this.ResultTitleTextBox.Text = "以下是插件部署结果，您可以在该页面详细浏览部署的插件包含的文件，点击“完成”按钮进行最终部署。";
             // 
             // WizardPage3DeployOptions
             // 
             this.WizardPage3DeployOptions.Controls.Add(this.DeployOptionsPanel);
             this.WizardPage3DeployOptions.Controls.Add(this.ProgressLabel);
-            this.WizardPage3DeployOptions.Controls.Add(this.textBox3);
+            this.WizardPage3DeployOptions.Controls.Add(this.OptionTitleTextBox);
             this.WizardPage3DeployOptions.Dock = DockStyle.Fill;
             this.WizardPage3DeployOptions.IsFinishPage = false;
             this.WizardPage3DeployOptions.Location = new Point(0, 0);
@@ -683,7 +683,7 @@ namespace RenviNor.ManifestEditor.ToolWindows
             // 
             this.DeployOptionsPanel.Controls.Add(this.AutoIncrementVersionCheckBox);
             this.DeployOptionsPanel.Controls.Add(this.BundleFileNameTextBox);
-            this.DeployOptionsPanel.Controls.Add(this.label6);
+            this.DeployOptionsPanel.Controls.Add(this.FileNameLabel);
             this.DeployOptionsPanel.Controls.Add(this.AccountPanel);
             this.DeployOptionsPanel.Controls.Add(this.DeployRepositoryRadioButton);
             this.DeployOptionsPanel.Controls.Add(this.LocalFilePanel);
@@ -713,30 +713,30 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.BundleFileNameTextBox.Size = new Size(270, 21);
             this.BundleFileNameTextBox.TabIndex = 1;
             // 
-            // label6
+            // FileNameLabel
             // 
-            this.label6.AutoSize = true;
-            this.label6.Location = new Point(22, 15);
-            this.label6.Name = "label6";
-            this.label6.Size = new Size(79, 13);
-            this.label6.TabIndex = 15;
-            this.label6.Text = "插件文件名：";
+            this.FileNameLabel.AutoSize = true;
+            this.FileNameLabel.Location = new Point(22, 15);
+            this.FileNameLabel.Name = "FileNameLabel";
+            this.FileNameLabel.Size = new Size(79, 13);
+            this.FileNameLabel.TabIndex = 15;
+            this.FileNameLabel.Text = "插件文件名：";
             // 
             // AccountPanel
             // 
             this.AccountPanel.Controls.Add(this.iOpenWorksLinkLabel);
             this.AccountPanel.Controls.Add(this.MyProjectsLinkLabel);
-            this.AccountPanel.Controls.Add(this.RegisteLlinkLabel);
+            this.AccountPanel.Controls.Add(this.RegisterLinkLabel);
             this.AccountPanel.Controls.Add(this.BundleCategoryComboBox);
-            this.AccountPanel.Controls.Add(this.label5);
+            this.AccountPanel.Controls.Add(this.CategoryNameLabel);
             this.AccountPanel.Controls.Add(this.ProjectComboBox);
-            this.AccountPanel.Controls.Add(this.label4);
-            this.AccountPanel.Controls.Add(this.label3);
+            this.AccountPanel.Controls.Add(this.ProjectNameLabel);
+            this.AccountPanel.Controls.Add(this.LoginFirstLabel);
             this.AccountPanel.Controls.Add(this.LoginButton);
             this.AccountPanel.Controls.Add(this.PasswordTextBox);
-            this.AccountPanel.Controls.Add(this.label2);
+            this.AccountPanel.Controls.Add(this.PasswordLabel);
             this.AccountPanel.Controls.Add(this.UserNameTextBox);
-            this.AccountPanel.Controls.Add(this.label1);
+            this.AccountPanel.Controls.Add(this.UserNameLabel);
             this.AccountPanel.Enabled = false;
             this.AccountPanel.Location = new Point(23, 129);
             this.AccountPanel.Name = "AccountPanel";
@@ -765,16 +765,16 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.MyProjectsLinkLabel.Text = "我的项目";
             this.MyProjectsLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.MyProjectsLinkLabel_LinkClicked);
             // 
-            // RegisteLlinkLabel
+            // RegisterLinkLabel
             // 
-            this.RegisteLlinkLabel.AutoSize = true;
-            this.RegisteLlinkLabel.Location = new Point(446, 24);
-            this.RegisteLlinkLabel.Name = "RegisteLlinkLabel";
-            this.RegisteLlinkLabel.Size = new Size(55, 13);
-            this.RegisteLlinkLabel.TabIndex = 16;
-            this.RegisteLlinkLabel.TabStop = true;
-            this.RegisteLlinkLabel.Text = "注册账户";
-            this.RegisteLlinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.RegisteLlinkLabel_LinkClicked);
+            this.RegisterLinkLabel.AutoSize = true;
+            this.RegisterLinkLabel.Location = new Point(446, 24);
+            this.RegisterLinkLabel.Name = "RegisterLinkLabel";
+            this.RegisterLinkLabel.Size = new Size(55, 13);
+            this.RegisterLinkLabel.TabIndex = 16;
+            this.RegisterLinkLabel.TabStop = true;
+            this.RegisterLinkLabel.Text = "注册账户";
+            this.RegisterLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.RegisterLinkLabel_LinkClicked);
             // 
             // BundleCategoryComboBox
             // 
@@ -785,14 +785,14 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.BundleCategoryComboBox.Size = new Size(151, 21);
             this.BundleCategoryComboBox.TabIndex = 11;
             // 
-            // label5
+            // CategoryNameLabel
             // 
-            this.label5.AutoSize = true;
-            this.label5.Location = new Point(250, 91);
-            this.label5.Name = "label5";
-            this.label5.Size = new Size(67, 13);
-            this.label5.TabIndex = 15;
-            this.label5.Text = "插件分类：";
+            this.CategoryNameLabel.AutoSize = true;
+            this.CategoryNameLabel.Location = new Point(250, 91);
+            this.CategoryNameLabel.Name = "CategoryNameLabel";
+            this.CategoryNameLabel.Size = new Size(67, 13);
+            this.CategoryNameLabel.TabIndex = 15;
+            this.CategoryNameLabel.Text = "插件分类：";
             // 
             // ProjectComboBox
             // 
@@ -804,23 +804,23 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.ProjectComboBox.TabIndex = 10;
             this.ProjectComboBox.SelectedIndexChanged += new EventHandler(this.ProjectComboBox_SelectedIndexChanged);
             // 
-            // label4
+            // ProjectNameLabel
             // 
-            this.label4.AutoSize = true;
-            this.label4.Location = new Point(9, 90);
-            this.label4.Name = "label4";
-            this.label4.Size = new Size(67, 13);
-            this.label4.TabIndex = 13;
-            this.label4.Text = "插件项目：";
+            this.ProjectNameLabel.AutoSize = true;
+            this.ProjectNameLabel.Location = new Point(9, 90);
+            this.ProjectNameLabel.Name = "ProjectNameLabel";
+            this.ProjectNameLabel.Size = new Size(67, 13);
+            this.ProjectNameLabel.TabIndex = 13;
+            this.ProjectNameLabel.Text = "插件项目：";
             // 
-            // label3
+            // LoginFirstLabel
             // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new Point(12, 59);
-            this.label3.Name = "label3";
-            this.label3.Size = new Size(115, 13);
-            this.label3.TabIndex = 12;
-            this.label3.Text = "----登录后请选择-----";
+            this.LoginFirstLabel.AutoSize = true;
+            this.LoginFirstLabel.Location = new Point(12, 59);
+            this.LoginFirstLabel.Name = "LoginFirstLabel";
+            this.LoginFirstLabel.Size = new Size(115, 13);
+            this.LoginFirstLabel.TabIndex = 12;
+            this.LoginFirstLabel.Text = "----登录后请选择-----";
             // 
             // LoginButton
             // 
@@ -841,14 +841,14 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.PasswordTextBox.UseSystemPasswordChar = true;
             this.PasswordTextBox.TextChanged += new EventHandler(this.PasswordTextBox_TextChanged);
             // 
-            // label2
+            // PasswordLabel
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new Point(201, 24);
-            this.label2.Name = "label2";
-            this.label2.Size = new Size(43, 13);
-            this.label2.TabIndex = 9;
-            this.label2.Text = "密码：";
+            this.PasswordLabel.AutoSize = true;
+            this.PasswordLabel.Location = new Point(201, 24);
+            this.PasswordLabel.Name = "PasswordLabel";
+            this.PasswordLabel.Size = new Size(43, 13);
+            this.PasswordLabel.TabIndex = 9;
+            this.PasswordLabel.Text = "密码：";
             // 
             // UserNameTextBox
             // 
@@ -858,14 +858,14 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.UserNameTextBox.Size = new Size(125, 21);
             this.UserNameTextBox.TabIndex = 7;
             // 
-            // label1
+            // UserNameLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new Point(9, 24);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(55, 13);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "用户名：";
+            this.UserNameLabel.AutoSize = true;
+            this.UserNameLabel.Location = new Point(9, 24);
+            this.UserNameLabel.Name = "UserNameLabel";
+            this.UserNameLabel.Size = new Size(55, 13);
+            this.UserNameLabel.TabIndex = 0;
+            this.UserNameLabel.Text = "用户名：";
             // 
             // DeployRepositoryRadioButton
             // 
@@ -927,25 +927,25 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.ProgressLabel.Size = new Size(0, 16);
             this.ProgressLabel.TabIndex = 4;
             // 
-            // textBox3
+            // OptionTitleTextBox
             // 
-            this.textBox3.BackColor = SystemColors.ControlLightLight;
-            this.textBox3.BorderStyle = BorderStyle.None;
-            this.textBox3.Cursor = Cursors.Default;
-            this.textBox3.Dock = DockStyle.Top;
-            this.textBox3.Enabled = false;
-            this.textBox3.Location = new Point(0, 0);
-            this.textBox3.Multiline = true;
-            this.textBox3.Name = "textBox3";
-            this.textBox3.ReadOnly = true;
-            this.textBox3.Size = new Size(614, 44);
-            this.textBox3.TabIndex = 2;
-            this.textBox3.Text = "您可以选择将插件部署文件保存到本地目录，或者将该文件直接部署到插件仓库。";
+            this.OptionTitleTextBox.BackColor = SystemColors.ControlLightLight;
+            this.OptionTitleTextBox.BorderStyle = BorderStyle.None;
+            this.OptionTitleTextBox.Cursor = Cursors.Default;
+            this.OptionTitleTextBox.Dock = DockStyle.Top;
+            this.OptionTitleTextBox.Enabled = false;
+            this.OptionTitleTextBox.Location = new Point(0, 0);
+            this.OptionTitleTextBox.Multiline = true;
+            this.OptionTitleTextBox.Name = "OptionTitleTextBox";
+            this.OptionTitleTextBox.ReadOnly = true;
+            this.OptionTitleTextBox.Size = new Size(614, 44);
+            this.OptionTitleTextBox.TabIndex = 2;
+            this.OptionTitleTextBox.Text = "您可以选择将插件部署文件保存到本地目录，或者将该文件直接部署到插件仓库。";
             // 
             // WizardPage2ResultFileTree
             // 
             this.WizardPage2ResultFileTree.Controls.Add(this.FilesTreeView);
-            this.WizardPage2ResultFileTree.Controls.Add(this.textBox2);
+            this.WizardPage2ResultFileTree.Controls.Add(this.TreeTitleTextBox);
             this.WizardPage2ResultFileTree.Dock = DockStyle.Fill;
             this.WizardPage2ResultFileTree.IsFinishPage = false;
             this.WizardPage2ResultFileTree.Location = new Point(0, 0);
@@ -963,80 +963,80 @@ namespace RenviNor.ManifestEditor.ToolWindows
             this.FilesTreeView.Size = new Size(614, 303);
             this.FilesTreeView.TabIndex = 1;
             // 
-            // textBox2
+            // TreeTitleTextBox
             // 
-            this.textBox2.BackColor = SystemColors.ControlLightLight;
-            this.textBox2.BorderStyle = BorderStyle.None;
-            this.textBox2.Cursor = Cursors.Default;
-            this.textBox2.Dock = DockStyle.Top;
-            this.textBox2.Enabled = false;
-            this.textBox2.Location = new Point(0, 0);
-            this.textBox2.Multiline = true;
-            this.textBox2.Name = "textBox2";
-            this.textBox2.ReadOnly = true;
-            this.textBox2.Size = new Size(614, 44);
-            this.textBox2.TabIndex = 1;
-            this.textBox2.Text = "以下树形列表是部署的插件包含的文件或者目录。您可以通过树形视图来进一步选择要包含的文件，也可以返回上一页重新设定文件/文件夹过滤条件来重选文件。";
+            this.TreeTitleTextBox.BackColor = SystemColors.ControlLightLight;
+            this.TreeTitleTextBox.BorderStyle = BorderStyle.None;
+            this.TreeTitleTextBox.Cursor = Cursors.Default;
+            this.TreeTitleTextBox.Dock = DockStyle.Top;
+            this.TreeTitleTextBox.Enabled = false;
+            this.TreeTitleTextBox.Location = new Point(0, 0);
+            this.TreeTitleTextBox.Multiline = true;
+            this.TreeTitleTextBox.Name = "TreeTitleTextBox";
+            this.TreeTitleTextBox.ReadOnly = true;
+            this.TreeTitleTextBox.Size = new Size(614, 44);
+            this.TreeTitleTextBox.TabIndex = 1;
+            this.TreeTitleTextBox.Text = "以下树形列表是部署的插件包含的文件或者目录。您可以通过树形视图来进一步选择要包含的文件，也可以返回上一页重新设定文件/文件夹过滤条件来重选文件。";
             // 
-            // checkBox11
+            // IncludeCSSCheckBox
             // 
-            this.checkBox11.AutoSize = true;
-            this.checkBox11.Location = new System.Drawing.Point(220, 135);
-            this.checkBox11.Name = "checkBox11";
-            this.checkBox11.Size = new System.Drawing.Size(118, 17);
-            this.checkBox11.TabIndex = 282;
-            this.checkBox11.Tag = "*.css";
-            this.checkBox11.Text = "包含CSS文件*.css";
-            this.checkBox11.UseVisualStyleBackColor = true;
-            this.checkBox11.Visible = false;
+            this.IncludeCSSCheckBox.AutoSize = true;
+            this.IncludeCSSCheckBox.Location = new System.Drawing.Point(220, 135);
+            this.IncludeCSSCheckBox.Name = "IncludeCSSCheckBox";
+            this.IncludeCSSCheckBox.Size = new System.Drawing.Size(118, 17);
+            this.IncludeCSSCheckBox.TabIndex = 282;
+            this.IncludeCSSCheckBox.Tag = "*.css";
+            this.IncludeCSSCheckBox.Text = "包含CSS文件*.css";
+            this.IncludeCSSCheckBox.UseVisualStyleBackColor = true;
+            this.IncludeCSSCheckBox.Visible = false;
             // 
-            // checkBox12
+            // IncludeJSCheckBox
             // 
-            this.checkBox12.AutoSize = true;
-            this.checkBox12.Location = new System.Drawing.Point(220, 152);
-            this.checkBox12.Name = "checkBox12";
-            this.checkBox12.Size = new System.Drawing.Size(142, 17);
-            this.checkBox12.TabIndex = 283;
-            this.checkBox12.Tag = "*.js";
-            this.checkBox12.Text = "包含JavaScript文件*.js";
-            this.checkBox12.UseVisualStyleBackColor = true;
-            this.checkBox12.Visible = false;
+            this.IncludeJSCheckBox.AutoSize = true;
+            this.IncludeJSCheckBox.Location = new System.Drawing.Point(220, 152);
+            this.IncludeJSCheckBox.Name = "IncludeJSCheckBox";
+            this.IncludeJSCheckBox.Size = new System.Drawing.Size(142, 17);
+            this.IncludeJSCheckBox.TabIndex = 283;
+            this.IncludeJSCheckBox.Tag = "*.js";
+            this.IncludeJSCheckBox.Text = "包含JavaScript文件*.js";
+            this.IncludeJSCheckBox.UseVisualStyleBackColor = true;
+            this.IncludeJSCheckBox.Visible = false;
             // 
-            // checkBox13
+            // IncludeHtmlCheckBox
             // 
-            this.checkBox13.AutoSize = true;
-            this.checkBox13.Location = new System.Drawing.Point(220, 169);
-            this.checkBox13.Name = "checkBox13";
-            this.checkBox13.Size = new System.Drawing.Size(125, 17);
-            this.checkBox13.TabIndex = 284;
-            this.checkBox13.Tag = "*.html";
-            this.checkBox13.Text = "包含Html文件*.html";
-            this.checkBox13.UseVisualStyleBackColor = true;
-            this.checkBox13.Visible = false;
+            this.IncludeHtmlCheckBox.AutoSize = true;
+            this.IncludeHtmlCheckBox.Location = new System.Drawing.Point(220, 169);
+            this.IncludeHtmlCheckBox.Name = "IncludeHtmlCheckBox";
+            this.IncludeHtmlCheckBox.Size = new System.Drawing.Size(125, 17);
+            this.IncludeHtmlCheckBox.TabIndex = 284;
+            this.IncludeHtmlCheckBox.Tag = "*.html";
+            this.IncludeHtmlCheckBox.Text = "包含Html文件*.html";
+            this.IncludeHtmlCheckBox.UseVisualStyleBackColor = true;
+            this.IncludeHtmlCheckBox.Visible = false;
             // 
-            // checkBox14
+            // IncludePNGCheckBox
             // 
-            this.checkBox14.AutoSize = true;
-            this.checkBox14.Location = new System.Drawing.Point(219, 186);
-            this.checkBox14.Name = "checkBox14";
-            this.checkBox14.Size = new System.Drawing.Size(122, 17);
-            this.checkBox14.TabIndex = 285;
-            this.checkBox14.Tag = "*.png";
-            this.checkBox14.Text = "包含PNG文件*.png";
-            this.checkBox14.UseVisualStyleBackColor = true;
-            this.checkBox14.Visible = false;
+            this.IncludePNGCheckBox.AutoSize = true;
+            this.IncludePNGCheckBox.Location = new System.Drawing.Point(219, 186);
+            this.IncludePNGCheckBox.Name = "IncludePNGCheckBox";
+            this.IncludePNGCheckBox.Size = new System.Drawing.Size(122, 17);
+            this.IncludePNGCheckBox.TabIndex = 285;
+            this.IncludePNGCheckBox.Tag = "*.png";
+            this.IncludePNGCheckBox.Text = "包含PNG文件*.png";
+            this.IncludePNGCheckBox.UseVisualStyleBackColor = true;
+            this.IncludePNGCheckBox.Visible = false;
             // 
-            // checkBox15
+            // IncludeJPGCheckBox
             // 
-            this.checkBox15.AutoSize = true;
-            this.checkBox15.Location = new System.Drawing.Point(219, 203);
-            this.checkBox15.Name = "checkBox15";
-            this.checkBox15.Size = new System.Drawing.Size(117, 17);
-            this.checkBox15.TabIndex = 286;
-            this.checkBox15.Tag = "*.jpg";
-            this.checkBox15.Text = "包含JPG文件*.jpg";
-            this.checkBox15.UseVisualStyleBackColor = true;
-            this.checkBox15.Visible = false;
+            this.IncludeJPGCheckBox.AutoSize = true;
+            this.IncludeJPGCheckBox.Location = new System.Drawing.Point(219, 203);
+            this.IncludeJPGCheckBox.Name = "IncludeJPGCheckBox";
+            this.IncludeJPGCheckBox.Size = new System.Drawing.Size(117, 17);
+            this.IncludeJPGCheckBox.TabIndex = 286;
+            this.IncludeJPGCheckBox.Tag = "*.jpg";
+            this.IncludeJPGCheckBox.Text = "包含JPG文件*.jpg";
+            this.IncludeJPGCheckBox.UseVisualStyleBackColor = true;
+            this.IncludeJPGCheckBox.Visible = false;
             // 
             // DeployBundleWizardUserControl
             // 

@@ -59,62 +59,62 @@ namespace RenviNor.ManifestEditor.ToolWindows
 
         private void InitialLocalizationComponent()
         {
-            this.textBox1.Text = Resources.WIZARD_WELCOME_TITLE;
-            this.textBox2.Text = Resources.WIZARD_TREE_TITLE;
-            this.textBox3.Text = Resources.WIZARD_OPTION_TITLE;
-            this.textBox4.Text = Resources.WIZARD_RESULT_TITLE;
+            this.WelcomeTitleTextBox.Text = Resources.WIZARD_WELCOME_TITLE;
+            this.TreeTitleTextBox.Text = Resources.WIZARD_TREE_TITLE;
+            this.OptionTitleTextBox.Text = Resources.WIZARD_OPTION_TITLE;
+            this.ResultTitleTextBox.Text = Resources.WIZARD_RESULT_TITLE;
             this.AutoIncrementVersionCheckBox.Text = Resources.WIZARD_AUTO_INCREMENT_VERSION;
-            this.label6.Text = Resources.WIZARD_FILENAME;
-            this.label5.Text = Resources.WIZARD_CATEGORY_NAME;
-            this.label4.Text = Resources.WIZARD_PROJECT_NAME;
-            this.label2.Text = Resources.WIZARD_PASSWORD;
-            this.label1.Text = Resources.WIZARD_USERNAME;
+            this.FileNameLabel.Text = Resources.WIZARD_FILENAME;
+            this.CategoryNameLabel.Text = Resources.WIZARD_CATEGORY_NAME;
+            this.ProjectNameLabel.Text = Resources.WIZARD_PROJECT_NAME;
+            this.PasswordLabel.Text = Resources.WIZARD_PASSWORD;
+            this.UserNameLabel.Text = Resources.WIZARD_USERNAME;
             this.DeployRepositoryRadioButton.Text = Resources.WIZARD_UPLOAD_TO_REPOSITORY;
             this.DeployLocalRadioButton.Text = Resources.WIZARD_SAVE_TO_LOCAL;
             this.SelectFileButton.Text = Resources.WIZARD_CHOOSE_PATH;
-            this.RegisteLlinkLabel.Text = Resources.WIZARD_REG_ACCOUNT;
+            this.RegisterLinkLabel.Text = Resources.WIZARD_REG_ACCOUNT;
             this.iOpenWorksLinkLabel.Text = Resources.WIZARD_VISIT_REPOSITORY;
             this.MyProjectsLinkLabel.Text = Resources.WIZARD_MY_PROJECT;
-            this.label3.Text = Resources.WIZARD_LOGIN_FIRST;
+            this.LoginFirstLabel.Text = Resources.WIZARD_LOGIN_FIRST;
             this.LoginButton.Text = Resources.WIZARD_LOG_IN;
             this.IncludeManifestCheckBox.Text = this.FormatIncludeFiles("Manifest.xml", null);
             this.IncludePersistFileCheckBox.Text = this.FormatIncludeFiles("Persistent.xml", null);
-            this.checkBox5.Text = this.FormatIncludeFiles("RenviNor.OSGi.dll", null);
-            this.checkBox8.Text = this.FormatIncludeFiles("RenviNor.OSGi.WebExtension.dll", null);
-            this.checkBox9.Text = this.FormatIncludeFiles("RenviNor.OSGi.MvcWebExtension.dll", null);
-            this.checkBox6.Text = this.FormatIncludeFiles("iOpenWorks.Bootstrapper.dll", null);
-            this.checkBox7.Text = this.FormatIncludeFiles("iOpenWorks.BundleRepository.dll", null);
+            this.IncludeOSGiCheckBox.Text = this.FormatIncludeFiles("RenviNor.OSGi.dll", null);
+            this.IncludeWebExtensionCheckBox.Text = this.FormatIncludeFiles("RenviNor.OSGi.WebExtension.dll", null);
+            this.IncludeMvcWebExtensionCheckBox.Text = this.FormatIncludeFiles("RenviNor.OSGi.MvcWebExtension.dll", null);
+            this.IncludeBootstrapperCheckBox.Text = this.FormatIncludeFiles("iOpenWorks.Bootstrapper.dll", null);
+            this.IncludeBundleRepositoryCheckBox.Text = this.FormatIncludeFiles("iOpenWorks.BundleRepository.dll", null);
             this.IncludeObjFolderCheckBox.Text = this.FormatIncludeFiles(string.Format("obj {0}", Resources.WIZARD_FOLDERS),
                 null);
             this.IncludeEmptyFolderCheckBox.Text =
                 this.FormatIncludeFiles(string.Format("{0} {1}", Resources.WIZARD_EMPTY, Resources.WIZARD_FOLDERS), null);
             this.IncludeDllFileCheckBox.Text = this.FormatIncludeFiles(null, "dll");
             this.IncludeASPXCheckBox.Text = this.FormatIncludeFiles(null, "aspx");
-            this.checkBox1.Text = this.FormatIncludeFiles(null, "ashx");
-            this.checkBox2.Text = this.FormatIncludeFiles(null, "cshtml");
+            this.IncludeASHXCheckBox.Text = this.FormatIncludeFiles(null, "ashx");
+            this.IncludeCSHTMLCheckBox.Text = this.FormatIncludeFiles(null, "cshtml");
             this.IncludeSourceCheckBox.Text = this.FormatIncludeFiles(null, "cs");
             this.IncludePdbCheckBox.Text = this.FormatIncludeFiles(null, "pdb");
             this.IncludeSNKCheckBox.Text = this.FormatIncludeFiles(null, "snk");
             this.IncludeResxCheckBox.Text = this.FormatIncludeFiles(null, "resx");
             this.IncludeProjectFileCheckBox.Text = this.FormatIncludeFiles(null, "csproj");
             this.IncludeTTFileCheckBox.Text = this.FormatIncludeFiles(null, "tt");
-            this.checkBox4.Text = this.Text = this.FormatIncludeFiles(null, "xaml");
+            this.IncludeXAMLCheckBox.Text = this.Text = this.FormatIncludeFiles(null, "xaml");
             
             this.IncludePublishFileCheckBox.Text = this.FormatIncludeFiles(null, "pulish.xml");
             this.IncludeEDMXCheckBox.Text = this.FormatIncludeFiles(null, "edmx");
             this.IncludeUserCheckBox.Text = this.FormatIncludeFiles(null, "user");
-            this.checkBox3.Text = this.FormatIncludeFiles(null, "settings");
+            this.IncludeSettingsCheckBox.Text = this.FormatIncludeFiles(null, "settings");
             this.IncludeTxtCheckBox.Text = this.FormatIncludeFiles(null, "txt");
             this.IncludeZipCheckBox.Text = this.FormatIncludeFiles(null, "zip");
             this.IncludeCDCheckBox.Text = this.FormatIncludeFiles(null, "cd");
 
             this.IncludeDSCheckBox.Text = this.FormatIncludeFiles(null, "datasource");
-            this.checkBox10.Text = this.FormatIncludeFiles(null, "config");
-            this.checkBox11.Text = this.FormatIncludeFiles(null, "css");
-            this.checkBox12.Text = this.FormatIncludeFiles(null, "js");
-            this.checkBox13.Text = this.FormatIncludeFiles(null, "html");
-            this.checkBox14.Text = this.FormatIncludeFiles(null, "png");
-            this.checkBox15.Text = this.FormatIncludeFiles(null, "jpg");
+            this.IncludeConfigCheckBox.Text = this.FormatIncludeFiles(null, "config");
+            this.IncludeCSSCheckBox.Text = this.FormatIncludeFiles(null, "css");
+            this.IncludeJSCheckBox.Text = this.FormatIncludeFiles(null, "js");
+            this.IncludeHtmlCheckBox.Text = this.FormatIncludeFiles(null, "html");
+            this.IncludePNGCheckBox.Text = this.FormatIncludeFiles(null, "png");
+            this.IncludeJPGCheckBox.Text = this.FormatIncludeFiles(null, "jpg");
         }
 
         #endregion
@@ -772,7 +772,7 @@ namespace RenviNor.ManifestEditor.ToolWindows
 
         #region link event handlers
 
-        private void RegisteLlinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void RegisterLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             System.Diagnostics.Process.Start(BundleRepositoryUrls.iOpenWorksRegisterUrl);
         }
