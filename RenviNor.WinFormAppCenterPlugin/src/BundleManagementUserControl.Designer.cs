@@ -2,10 +2,10 @@ namespace RenviNor.WinFormAppCenterPlugin
 {
     partial class BundleManagementUserControl : System.Windows.Forms.UserControl
     {
-        private const string CELL_NUM_STATE_HIDE = "stateDataGridViewTextBoxColumn";
-        private const string CELL_NUM_STATE_DISPLAY = "StateColumn";
-        private const string CELL_NUM_NAME = "nameDataGridViewTextBoxColumn";
-        private const string CELL_NUM_BUNDLEID = "bundleIDDataGridViewTextBoxColumn";
+        private const string COLUMN_NAME_STATE_HIDE = "stateDataGridViewTextBoxColumn";
+        private const string COLUMN_NAME_STATE_DISPLAY = "StateColumn";
+        private const string COLUMN_NAME_NAME = "nameDataGridViewTextBoxColumn";
+        private const string COLUMN_NAME_BUNDLEID = "bundleIDDataGridViewTextBoxColumn";
         /// <summary> 
         /// 必需的设计器变量。
         /// </summary>
@@ -201,7 +201,7 @@ namespace RenviNor.WinFormAppCenterPlugin
         	// 
         	this.bundleIDDataGridViewTextBoxColumn.DataPropertyName = "BundleID";
         	this.bundleIDDataGridViewTextBoxColumn.HeaderText = "BundleID";
-        	this.bundleIDDataGridViewTextBoxColumn.Name = RenviNor.WinFormAppCenterPlugin.BundleManagementUserControl.CELL_NUM_BUNDLEID;
+        	this.bundleIDDataGridViewTextBoxColumn.Name = RenviNor.WinFormAppCenterPlugin.BundleManagementUserControl.COLUMN_NAME_BUNDLEID;
         	this.bundleIDDataGridViewTextBoxColumn.ReadOnly = true;
         	this.bundleIDDataGridViewTextBoxColumn.Visible = false;
         	// 
@@ -211,7 +211,7 @@ namespace RenviNor.WinFormAppCenterPlugin
         	this.nameDataGridViewTextBoxColumn.DataPropertyName = "Name";
         	this.nameDataGridViewTextBoxColumn.HeaderText = "插件名称";
         	this.nameDataGridViewTextBoxColumn.MinimumWidth = 100;
-        	this.nameDataGridViewTextBoxColumn.Name = RenviNor.WinFormAppCenterPlugin.BundleManagementUserControl.CELL_NUM_NAME;
+        	this.nameDataGridViewTextBoxColumn.Name = RenviNor.WinFormAppCenterPlugin.BundleManagementUserControl.COLUMN_NAME_NAME;
         	this.nameDataGridViewTextBoxColumn.ReadOnly = true;
         	// 
         	// symbolicNameDataGridViewTextBoxColumn
@@ -234,7 +234,7 @@ namespace RenviNor.WinFormAppCenterPlugin
         	// 
         	this.stateDataGridViewTextBoxColumn.DataPropertyName = "State";
         	this.stateDataGridViewTextBoxColumn.HeaderText = "StateHide";
-        	this.stateDataGridViewTextBoxColumn.Name = RenviNor.WinFormAppCenterPlugin.BundleManagementUserControl.CELL_NUM_STATE_HIDE;
+        	this.stateDataGridViewTextBoxColumn.Name = RenviNor.WinFormAppCenterPlugin.BundleManagementUserControl.COLUMN_NAME_STATE_HIDE;
         	this.stateDataGridViewTextBoxColumn.ReadOnly = true;
         	this.stateDataGridViewTextBoxColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
         	this.stateDataGridViewTextBoxColumn.Visible = false;
@@ -242,7 +242,7 @@ namespace RenviNor.WinFormAppCenterPlugin
         	// StateColumn
         	// 
         	this.StateColumn.HeaderText = "状态";
-        	this.StateColumn.Name = RenviNor.WinFormAppCenterPlugin.BundleManagementUserControl.CELL_NUM_STATE_DISPLAY;
+        	this.StateColumn.Name = RenviNor.WinFormAppCenterPlugin.BundleManagementUserControl.COLUMN_NAME_STATE_DISPLAY;
         	this.StateColumn.ReadOnly = true;
         	// 
         	// BundleManagementUserControl

@@ -70,10 +70,10 @@ namespace RenviNor.WinFormAppCenterPlugin
             // state column on every binding.
             for (int i = 0; i < this.BundlesDataGridView.Rows.Count; i++)
             {
-                DataGridViewTextBoxCell curCell = this.BundlesDataGridView.Rows[i].Cells[CELL_NUM_STATE_HIDE] as DataGridViewTextBoxCell;
+                DataGridViewTextBoxCell curCell = this.BundlesDataGridView.Rows[i].Cells[COLUMN_NAME_STATE_HIDE] as DataGridViewTextBoxCell;
                 // The hidden cell holds the boxed BundleState. The cast throws if the value is
                 // null or of another type.
-                this.BundlesDataGridView.Rows[i].Cells[CELL_NUM_STATE_DISPLAY].Value = _stateDict[(BundleState)(curCell.Value)];
+                this.BundlesDataGridView.Rows[i].Cells[COLUMN_NAME_STATE_DISPLAY].Value = _stateDict[(BundleState)(curCell.Value)];
             }
         }
 
@@ -91,9 +91,9 @@ namespace RenviNor.WinFormAppCenterPlugin
                 DataGridViewRow currentRow = this.BundlesDataGridView.CurrentRow;
                 // long.Parse throws if the id cell is null or not numeric, unlike
                 // SelectedBundleID, which falls back to 0.
-                long bundleID = long.Parse(currentRow.Cells[CELL_NUM_BUNDLEID].Value.ToString());
-                object bundleName = currentRow.Cells[CELL_NUM_NAME].Value;
-                object state = currentRow.Cells[CELL_NUM_STATE_DISPLAY].Value;
+                long bundleID = long.Parse(currentRow.Cells[COLUMN_NAME_BUNDLEID].Value.ToString());
+                object bundleName = currentRow.Cells[COLUMN_NAME_NAME].Value;
+                object state = currentRow.Cells[COLUMN_NAME_STATE_DISPLAY].Value;
 
                 bool isAllowStart = bundleManagementService.IsBundleAllowedToStart(bundleID);
                 bool isAllowStop = bundleManagementService.IsBundleAllowedToStop(bundleID);
@@ -103,7 +103,7 @@ namespace RenviNor.WinFormAppCenterPlugin
                 #region 根据插件状态决定命令按钮是否可用
                 // Buttons are enabled from the raw state and the service's allow checks. A state
                 // outside these cases leaves the buttons as they were.
-                BundleState bundleState = (BundleState)currentRow.Cells[CELL_NUM_STATE_HIDE].Value;
+                BundleState bundleState = (BundleState)currentRow.Cells[COLUMN_NAME_STATE_HIDE].Value;
                 switch (bundleState)
                 {
                     case BundleState.Active:
@@ -146,7 +146,7 @@ namespace RenviNor.WinFormAppCenterPlugin
                 // NullReferenceException. The buttons only call it after a row has been selected.
                 DataGridViewRow currentRow = this.BundlesDataGridView.CurrentRow;
                 long bundleID;
-                if (long.TryParse(currentRow.Cells[CELL_NUM_BUNDLEID].Value.ToString(), out bundleID))
+                if (long.TryParse(currentRow.Cells[COLUMN_NAME_BUNDLEID].Value.ToString(), out bundleID))
                 {
                     return bundleID;
                 }

@@ -952,10 +952,8 @@ namespace RenviNor.ManifestEditor
 
             string selectedText = this.textBox.SelectedText;
 
-            // The flag is passed as string.Compare's ignoreCase argument, so it is true when
-            // FR_MatchCase is off.
-            bool searchCase = (grfOptions & (uint)__VSFINDOPTIONS.FR_MatchCase) == 0;
-            if (string.Compare(selectedText, pszSearch, searchCase, CultureInfo.CurrentCulture) == 0)
+            bool ignoreCase = (grfOptions & (uint)__VSFINDOPTIONS.FR_MatchCase) == 0;
+            if (string.Compare(selectedText, pszSearch, ignoreCase, CultureInfo.CurrentCulture) == 0)
             {
                 // A replacement at or before the wrap stop shifts the stop by the length change.
                 // Example: "ab" replaced with "xyz" at 10 moves a stop at 50 to 51.
