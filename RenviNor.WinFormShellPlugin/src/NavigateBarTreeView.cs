@@ -63,7 +63,7 @@ namespace RenviNor.WinFormShellPlugin {
                 try {
                     // A missing or unreadable icon is only logged. The node is still added, just
                     // without an image.
-                    stream = _application.Bundle.LoadResource(item.Icon, default(ResourceLoadMode));
+                    stream = _application.Bundle.LoadResource(item.Icon, ResourceLoadMode.Local);
                 }
                 catch (Exception) {
                     FileLogUtility.Error(string.Format("Bunlde '{0}' failed to load resource '{1}' from bundle '{2}'.", RenviNor.WinFormShellPlugin.Activator.Context.Bundle.SymbolicName, item.Icon, _application.Bundle.SymbolicName));

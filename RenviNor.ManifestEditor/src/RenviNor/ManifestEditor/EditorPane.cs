@@ -608,7 +608,7 @@ namespace RenviNor.ManifestEditor
                     this.GetInitialSearchString(out pvar);
                     break;
                 case (int)__VSFTPROPID.VSFTPROPID_WindowFrame:
-                    pvar = (IVsWindowFrame)this.GetVSService(typeof(SVsWindowFrame));
+                    pvar = this.GetVSService(typeof(SVsWindowFrame));
                     break;
                 case (int)__VSFTPROPID.VSFTPROPID_IsDiskFile:
                     pvar = true;
@@ -665,7 +665,7 @@ namespace RenviNor.ManifestEditor
                 throw new ArgumentNullException("pszSearch");
             }
 
-            pResult = 0;  ////default to failure. We'll explicitly set to 1 (success) when we find a match.
+            pResult = (uint)__VSFINDRESULT.VSFR_NotFound;  ////default to failure. We'll explicitly set to 1 (success) when we find a match.
 
             int findIndex = -1;
             bool searchReverse = false;
@@ -756,7 +756,7 @@ namespace RenviNor.ManifestEditor
 
             if (findIndex != -1)
             {
-                pResult = 1;
+                pResult = (uint)__VSFINDRESULT.VSFR_Found;
                 if (!searchReverse)
                 {
                     this.currentSearchLocation = this.textBox.SelectionStart + this.textBox.SelectionLength;
@@ -773,7 +773,7 @@ namespace RenviNor.ManifestEditor
                 if (this.passedEndOfFile || (grfOptions & (uint)__VSFINDOPTIONS.FR_Selection) != 0)
                 {
                     ////pretend successful find to eat the message box
-                    pResult = 0;
+                    pResult = (uint)__VSFINDRESULT.VSFR_NotFound;
 
                     ////unselect text to signal end of search.
                     this.selectionChangedByUser = true;
@@ -808,10 +808,10 @@ namespace RenviNor.ManifestEditor
                 {
                     ////initiate find after end of file ("find next?" message box)
                     this.currentSearchLocation = searchReverse ? this.textBox.TextLength : 0;
-                    // Value 3 tells the caller the end was reached. The next call then searches
-                    // the wrapped range.
+                    // VSFR_EndOfDoc tells the caller the end was reached. The next call then
+                    // searches the wrapped range.
                     this.passedEndOfFile = true;
-                    pResult = 3; ////end of file searched
+                    pResult = (uint)__VSFINDRESULT.VSFR_EndOfDoc; ////end of file searched
                 }
             }
 
@@ -1386,8 +1386,7 @@ namespace RenviNor.ManifestEditor
                         doc.LoadXml(n.OuterXml.Replace("xmlns=\"urn:uiosp-bundle-manifest-2.0\"", string.Empty));
                     doc.Save(ms);
 
-                    string strTmp2 = Encoding.UTF8.GetString(ms.ToArray());
-                    s += (strTmp2 + "\r\n");
+                    s += Encoding.UTF8.GetString(ms.ToArray()) + "\r\n";
                 }
                 this._Extensions_list.Add(new ExtensionDataWrapper(ed.Point, s.Trim()));
             }
@@ -1636,8 +1635,7 @@ namespace RenviNor.ManifestEditor
             // A null ad means the dialog produced nothing, and nothing is added.
             if (ad.ad != null)
             {
-                AssemblyData d = ad.ad;
-                this._Assemblies_List.Add(d);
+                this._Assemblies_List.Add(ad.ad);
                 this.MarkDirty();
                 this.RefreshDataSource(DataType.Assemblies);
                 // The appended item is the last row. The list is non-empty, so RefreshDataSource
@@ -1823,11 +1821,9 @@ namespace RenviNor.ManifestEditor
 
         private void button_Dependencies_Add_Click(object sender, EventArgs e)
         {
-            DependencyData dd = new DependencyData();
-
             DependenciesDialog dialog = new DependenciesDialog(this._Dependencies_List);
             dialog.ShowDialog();
-            dd = dialog._dd;
+            DependencyData dd = dialog._dd;
             if (dd != null)
             {
                 _Dependencies_List.Add(dd);
@@ -1849,11 +1845,9 @@ namespace RenviNor.ManifestEditor
 
         private void button_ExtensionPoints_Add_Click(object sender, EventArgs e)
         {
-            ExtensionPointData epd = new ExtensionPointData();
-
             ExtensionPointsDialog dialog = new ExtensionPointsDialog(this._ExtensionPoints_List);
             dialog.ShowDialog();
-            epd = dialog.extensionPointData;
+            ExtensionPointData epd = dialog.extensionPointData;
             if (epd != null)
             {
                 this._ExtensionPoints_List.Add(epd);
@@ -1885,11 +1879,9 @@ namespace RenviNor.ManifestEditor
 
         private void button_Services_Add_Click(object sender, EventArgs e)
         {
-            ServiceDataWrapper sd = new ServiceDataWrapper(string.Empty, string.Empty);
-
             ServicesDialog dialog = new ServicesDialog(this._Services_list);
             dialog.ShowDialog();
-            sd = dialog.serviceData;
+            ServiceDataWrapper sd = dialog.serviceData;
 
             if (sd != null)
             {
@@ -1902,11 +1894,9 @@ namespace RenviNor.ManifestEditor
 
         private void button_Extensions_Add_Click(object sender, EventArgs e)
         {
-            ExtensionDataWrapper ed = new ExtensionDataWrapper();
-
             ExtensionDialog dialog = new ExtensionDialog(this._Extensions_list);
             dialog.ShowDialog();
-            ed = dialog.extenData;
+            ExtensionDataWrapper ed = dialog.extenData;
             if (ed != null)
             {
                 this._Extensions_list.Add(ed);

@@ -257,8 +257,7 @@ namespace RenviNor.ManifestEditor
         {
             //Loads interfaces in assembly by selected item 
             String selectedType = comboBox_Type.SelectedItem.ToString().Trim();
-            string interfaces = string.Empty;
-            interfaces = LoadAssemblyInterfaces(selectedType);
+            string interfaces = LoadAssemblyInterfaces(selectedType);
             textBox_Interface.Text = interfaces;
         }
 

@@ -33,9 +33,6 @@ namespace RenviNor.ManifestEditor.Commands
             DeployBundleCommand dc = sender as DeployBundleCommand;
             DTE dte = dc.DTE;
 
-            var solutionDir = string.Empty;
-            var projName = string.Empty;
-            
             // DTE collections are 1-based; only the first selected item is used.
             SelectedItem item = dte.SelectedItems.Item(1);
             Project project = item.Project;
@@ -58,10 +55,9 @@ namespace RenviNor.ManifestEditor.Commands
                 }
 
                 // The project file's directory is passed as the wizard's first argument.
-                solutionDir = Path.GetDirectoryName(project.FullName);
-                projName = project.Name;
+                string projectDirectory = Path.GetDirectoryName(project.FullName);
 
-                using DeployBundleWizard wizard = new DeployBundleWizard(solutionDir, projName);
+                using DeployBundleWizard wizard = new DeployBundleWizard(projectDirectory, project.Name);
                 wizard.ShowDialog();
             }
         }

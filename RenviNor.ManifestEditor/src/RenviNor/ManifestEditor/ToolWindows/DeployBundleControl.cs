@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using ICSharpCode.SharpZipLib.Zip;
+using ICSharpCode.SharpZipLib.Zip.Compression;
 using RenviNor.OSGi.Framework;
 
 namespace RenviNor.ManifestEditor.ToolWindows
@@ -181,8 +182,7 @@ namespace RenviNor.ManifestEditor.ToolWindows
             // turns "C:\proj\bin\a.dll" into "bin\a.dll"; entries name it "bin/a.dll".
             int rootLength = RootPath.TrimEnd(Path.DirectorySeparatorChar).Length + 1;
             using ZipOutputStream zipStream = new ZipOutputStream(File.Create(outputPath));
-            // 9 is SharpZipLib's highest compression level.
-            zipStream.SetLevel(9);
+            zipStream.SetLevel(Deflater.BEST_COMPRESSION);
 
             foreach(string entryPath in entryPaths)
             {

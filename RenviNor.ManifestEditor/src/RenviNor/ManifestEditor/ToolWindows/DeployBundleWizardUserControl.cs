@@ -664,7 +664,7 @@ namespace RenviNor.ManifestEditor.ToolWindows
 
         /// <summary>
         /// Returns the repository's result. It is -1 when the read or upload threw. A positive
-        /// value is shown in the success message. The values -100, -101 and -102 map to the
+        /// value is shown in the success message. SameVersionExists, SaveFailed and -102 map to the
         /// same-version, save-failed and compatibility messages.
         /// </summary>
         private int DeployToRepository()
@@ -675,19 +675,17 @@ namespace RenviNor.ManifestEditor.ToolWindows
                 // The zip must already exist at this path. GenerateDeployPackageFile writes it
                 // there first.
                 string zipFile = Path.Combine(this._deployedBundlePath, this._deployedBundleFileName);
-                var proxyClient = this.GetBundleRepositoryBrowserServiceClient();
-                
                 result = BundleRepositoryServiceUtility.UploadFile(File.ReadAllBytes(zipFile), this._userName,
                     this._deployedBundleFileName, this._category.CategoryId);
                 if (result > 0)
                 {
                     this.SetProgressLabel(string.Format(Resources.WIZARD_UPLOAD_SUCCESS, result));
                 }
-                else if (result == -100)
+                else if (result == BundleRepositoryServiceUtility.SameVersionExists)
                 {
                     this.SetProgressLabel(Resources.WIZARD_UPLOAD_FAILED_SAME_VERSION);
                 }
-                else if (result == -101)
+                else if (result == BundleRepositoryServiceUtility.SaveFailed)
                 {
                     this.SetProgressLabel(Resources.WIZARD_UPLOAD_FAILED_SAVE_FAILED);
                 }
@@ -732,7 +730,7 @@ namespace RenviNor.ManifestEditor.ToolWindows
                     {
                         // Missing parts are -1 and count as 0: "3.0" becomes 3.0.0.1 and "1.2.3"
                         // becomes 1.2.3.1.
-                        version = new Version(att.Value.ToString());
+                        version = new Version(att.Value);
                     }
                     manifest.SetAttribute("Version", new Version(version.Major, version.Minor, Math.Max(version.Build, 0), Math.Max(version.Revision, 0) + 1).ToString());
                     // The manifest is saved before zipping so the package carries the raised
