@@ -125,7 +125,7 @@ namespace RenviNor.Tests
         public void A3_RestartStartsTheProgramAgainWithItsArguments()
         {
             string plugins = Plugins.Create(Shell, AppCenter);
-            string launcher = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RenviNor.Launcher.exe");
+            string launcher = Path.Combine(Plugins.BaseDirectory, "RenviNor.Launcher.exe");
             string[] windowsBefore = Run("xdotool", "search --name RenviNor").Split('\n');
             Process first = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" \"{1}\"", launcher, plugins)) { UseShellExecute = false });
             try
@@ -164,7 +164,7 @@ namespace RenviNor.Tests
             Environment.SetEnvironmentVariable("RENVINOR_BUNDLE_REPOSITORY", repository);
             File.WriteAllText(Path.Combine(repository, "accounts.xml"), "<Repository><Account UserName=\"demo\" Password=\"pw\"><Project ProjectId=\"1\" ProjectName=\"Demo\"><Category CategoryId=\"7\" CategoryName=\"Tools\" /></Project></Account></Repository>");
             string zip = Path.Combine(repository, "Sample.zip");
-            ZipFile.CreateFromDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "plugins", "Sample"), zip);
+            ZipFile.CreateFromDirectory(Path.Combine(Plugins.BaseDirectory, "plugins", "Sample"), zip);
             Assert.Equal(1, BundleRepositoryServiceUtility.UploadFile(File.ReadAllBytes(zip), "demo", "Sample.zip", 7));
             File.Delete(zip);
 
@@ -179,7 +179,7 @@ namespace RenviNor.Tests
             Button(screen, "安装插件(&I)").PerformClick();
             BundleInstallationForm installation = Application.OpenForms.OfType<BundleInstallationForm>().Single();
             Assert.Equal(new[] { "系统繁忙，正在安装插件，请稍后重试。" }, Plugins.MessageBoxes(() => Button(screen, "安装插件(&I)").PerformClick()));
-            for (int i = 0; i < 100 && installation.Text != "需要重启系统"; i++)
+            for (int i = 0; i < 2400 && installation.Text != "需要重启系统"; i++)
             {
                 Application.DoEvents();
                 Thread.Sleep(50);

@@ -23,7 +23,7 @@ namespace RenviNor.Tests
         {
             Directory.CreateDirectory(this._folder);
             string path = Path.Combine(this._folder, "Manifest.xml");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Manifests", manifest), path);
+            File.Copy(Path.Combine(Plugins.BaseDirectory, "Manifests", manifest), path);
             this._buffer = new TextBuffer(File.ReadAllText(path));
             this._pane = new EditorPane(path, this._buffer.Buffer);
             // Visual Studio copies the buffer into the XML box when it makes the pane's window, parented to its own,

@@ -15,12 +15,15 @@ namespace RenviNor.Tests
     /// <summary>A plugins folder of its own for a test, copied from the bundles laid out beside the tests.</summary>
     internal static class Plugins
     {
+        /// <summary>The folder of the test assembly, beside which the bundles are laid out; the tests run in the test host's app domain, whose base is elsewhere.</summary>
+        public static readonly string BaseDirectory = Path.GetDirectoryName(typeof(Plugins).Assembly.Location);
+
         public static string Create(params string[] bundles)
         {
             string path = Path.Combine(Path.GetTempPath(), "renvinor-" + Guid.NewGuid().ToString("N"));
             foreach (string bundle in bundles)
             {
-                string source = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "plugins", bundle);
+                string source = Path.Combine(BaseDirectory, "plugins", bundle);
                 foreach (string file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
                 {
                     string target = Path.Combine(path, bundle, file.Substring(source.Length + 1));
@@ -28,7 +31,7 @@ namespace RenviNor.Tests
                     File.Copy(file, target);
                 }
                 // A part's assembly is the one the tests load; the bundle's folder only needs it to be there.
-                string assembly = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, bundle + ".dll");
+                string assembly = Path.Combine(BaseDirectory, bundle + ".dll");
                 if (File.Exists(assembly))
                     File.Copy(assembly, Path.Combine(path, bundle, bundle + ".dll"));
             }
